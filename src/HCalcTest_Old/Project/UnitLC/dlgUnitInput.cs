@@ -1,0 +1,68 @@
+using System;
+
+using System.Text;
+using System.Windows.Forms;
+
+namespace UnitLC
+{
+	public partial class dlgUnitInput
+	{
+		//単位、定格出力、定格容量
+		private string mUnitName;
+		public string SetUnitName()
+		{
+			return mUnitName;
+		}
+
+		private void OK_Button_Click(System.Object sender, System.EventArgs e)
+		{
+			bool IsUnitNameOK;
+			IsUnitNameOK = false;
+
+			int ByteLenth;
+			ByteLenth = 0;
+
+			try
+			{
+				ByteLenth = System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(TextBox1.Text);
+				if (ByteLenth > 0 & ByteLenth <= 8)
+				{
+					mUnitName = TextBox1.Text;
+					IsUnitNameOK = true;
+				}
+			}
+			catch (Exception ex)
+			{
+			}
+
+			if ((IsUnitNameOK))
+			{
+				this.DialogResult = System.Windows.Forms.DialogResult.OK;
+				this.Close();
+			}
+			else
+			{
+				mdlData.DispErrorMessage("入力に誤りがあります");
+			}
+		}
+
+		private void Cancel_Button_Click(System.Object sender, System.EventArgs e)
+		{
+			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Close();
+		}
+
+		public dlgUnitInput()
+		{
+			this.Load += new System.EventHandler(this.dlgUnitInput_Load);
+			InitializeComponent();
+		}
+
+		private void dlgUnitInput_Load(object sender, System.EventArgs e)
+		{
+			mUnitName = "";
+			this.TextBox1.Text = mUnitName;
+		}
+	}
+
+}
