@@ -313,7 +313,7 @@ namespace UnitLC
 				
 				// クリップボードに保存
 				Clipboard.SetDataObject(imgtmp);
-				img = Clipboard.GetImage();
+				img = Clipboard.GetImage() ?? new Bitmap(imgtmp);
 
 			}
 			

@@ -1839,7 +1839,7 @@ namespace UnitLC {
 		private void frmMain_Load(object sender, EventArgs e)
 		{
 			mdlData.gMyVersion = UnitLC.My.MyProject.Application.Info.Version.ToString();
-			mdlData.gTempfilePath = Directory.GetCurrentDirectory() + "\\";
+			mdlData.gTempfilePath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
 			mdlData.gTempFilename = "";
 			byte j = 0;
 			for (j = 0; j <= 3; j++) {
@@ -2558,9 +2558,9 @@ namespace UnitLC {
 				objDoc.DefaultPageSettings.Landscape = true;
 				objPreview.Document = objDoc;
 				System.Windows.Forms.ToolStrip toolbar = objPreview.Controls["toolStrip1"] as System.Windows.Forms.ToolStrip;
+				mdlPrint.mPrPaperH = (float)(objDoc.DefaultPageSettings.PaperSize.Width * 0.254d);
+				mdlPrint.mPrPaperW = (float)(objDoc.DefaultPageSettings.PaperSize.Height * 0.254d);
 				if ((toolbar != null)) {
-					mdlPrint.mPrPaperH = (float)(objDoc.DefaultPageSettings.PaperSize.Width * 0.254d);
-					mdlPrint.mPrPaperW = (float)(objDoc.DefaultPageSettings.PaperSize.Height * 0.254d);
 					img = toolbar.Items[0].Image;
 					toolButton = new ToolStripButton();
 					toolButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
@@ -3039,6 +3039,11 @@ namespace UnitLC {
 				if ((mdlData.gMeasMainData.tmflg)) {
 					//＊＊＊＊＊　PCクロック　＊＊＊＊＊
 					//    タイマーイベント処理
+					mdlData.gMeasMainData.PCTmCounter = mdlData.gMeasMainData.PCTmCounter + 1;
+					if ((mdlData.gMeasMainData.PCTmCounter < mdlData.gMeasMainData.PCTmCntmax)) {
+						return;
+					}
+					mdlData.gMeasMainData.PCTmCounter = 0;
 					//取得
 					retcd = this.DevMeasure();
 
@@ -3062,10 +3067,6 @@ namespace UnitLC {
 								//retcd = 2
 								mdlData.DispErrorMessage("データ処理中にエラー発生ため測定を中止しました");
 							}
-						}
-						mdlData.gMeasMainData.PCTmCounter = mdlData.gMeasMainData.PCTmCounter + 1;
-						if ((mdlData.gMeasMainData.PCTmCounter >= mdlData.gMeasMainData.PCTmCntmax)) {
-							mdlData.gMeasMainData.PCTmCounter = 0;
 						}
 						
 						
