@@ -2572,6 +2572,10 @@ namespace UnitLC {
 					toolbar.Items.RemoveAt(0);
 					toolbar.Items.Insert(0, toolButton);
 					toolButton.Click += this.ToolStripButton1_Click;
+				} else if ((objPreview.Controls[0] is ToolBar)) {
+					//Mono のプレビューは ToolBar: 先頭の印刷ボタンで OutPrinter
+					((ToolBar)objPreview.Controls[0]).ButtonClick -= this.PreviewToolBar_ButtonClick;
+					((ToolBar)objPreview.Controls[0]).ButtonClick += this.PreviewToolBar_ButtonClick;
 				}
 				objPreview.Size = new Size(1000, 900);
 				objPreview.PrintPreviewControl.Zoom = 0.75d;
@@ -3120,7 +3124,7 @@ namespace UnitLC {
 		#region 打印数据的设置
 		private void PrintDocument1_EndPrint(System.Object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			if (e.PrintAction != System.Drawing.Printing.PrintAction.PrintToPreview && !PrintPreviewDialog1.IsDisposed) {
+			if (e.PrintAction != System.Drawing.Printing.PrintAction.PrintToPreview && !PrintDocument1.PrintController.IsPreview && !PrintPreviewDialog1.IsDisposed) {
 				PrintPreviewDialog1.Close();
 			}
 		}
@@ -3403,6 +3407,14 @@ namespace UnitLC {
 		private void ToolStripButton1_Click(object sender, System.EventArgs e)
 		{
 			OutPrinter();
+		}
+		private void PreviewToolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e)
+		{
+			if ((((ToolBar)sender).Buttons.IndexOf(e.Button) == 0)) {
+				//プレビュー後も残るプレビュー用コントローラを戻す
+				PrintDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+				OutPrinter();
+			}
 		}
 	}
 }
