@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using UnitLC.My;
 
@@ -9,28 +10,46 @@ namespace UnitLC.Tests
 	// テスト用: プログラムと同じようにメイン画面を作り、モーダル画面に答える
 	internal static class Ui
 	{
+		public static readonly string Dir = Path.Combine(Path.GetTempPath(), "UnitLC.Tests");
+
 		// 測定値ファイル（装置の代わり）の各行: ID0 ID1 ID2 ID3
 		public static void WriteReadings(params string[] lines)
 		{
-			string path = Path.Combine(Path.GetTempPath(), "UnitLC.Tests.readings.txt");
+			Directory.CreateDirectory(Dir);
+			string path = Path.Combine(Dir, "readings.txt");
 			File.WriteAllLines(path, lines);
 			Environment.SetEnvironmentVariable("TUSBSLC_INPUT", path);
 		}
 
-		public static frmMain StartMain()
+		// baseline: false のときは保存された測定条件のまま、true のときは既定の条件（μひずみ、トリガなし）にする
+		public static frmMain StartMain(bool baseline = true)
 		{
+			Directory.CreateDirectory(Dir);
+			Directory.SetCurrentDirectory(Dir);
 			frmMain f = MyProject.Forms.frmMain;
 			f.Show();
 			Application.DoEvents();
+			if (baseline)
+			{
+				mdlData.InitSettingBuff();
+				mdlData.gSetData.trgSet = new TriggerSetting();
+				mdlData.gSetData.measUnitName = "μひずみ";
+			}
 			return f;
 		}
 
 		public static void CloseMain()
 		{
 			frmMain f = MyProject.Forms.frmMain;
-			if (mdlData.gMeasMainData.Measflg) f.btnMeasure.PerformClick();
-			f.Dispose();
-			foreach (Form form in new List<Form>(OpenForms())) form.Dispose();
+			if (mdlData.gMeasMainData.Measflg) Answering(() => f.btnMeasure.PerformClick());
+			foreach (Form form in OpenForms()) form.Dispose();
+			mdlData.DeleteTempfile();
+		}
+
+		// 使用ユニットの指定（取込設定と同じ）
+		public static void Use(params int[] ids)
+		{
+			for (int i = 0; i <= 3; i++) mdlData.gSetData.unitset[i].measflg = Array.IndexOf(ids, i) >= 0;
 		}
 
 		public static List<Form> OpenForms()
@@ -40,14 +59,48 @@ namespace UnitLC.Tests
 			return forms;
 		}
 
+		// private なイベントハンドラ（タイマーなど）をプログラムと同じ引数で呼ぶ
+		public static object Call(object target, string method, params object[] args)
+		{
+			MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			try
+			{
+				return m.Invoke(target, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
+			}
+			catch (TargetInvocationException e)
+			{
+				throw e.InnerException;
+			}
+		}
+
+		// グラフ上でマウスの左ボタンを押す
+		public static void MouseDown(Control control, int x, int y)
+		{
+			Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+		}
+
 		// メッセージボックスの本文（Mono の MessageBox はフォーム）
 		public static string MessageText(Form form)
 		{
-			var field = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 			return field == null ? null : (string)field.GetValue(form);
 		}
 
-		// action を実行している間、表示されたモーダル画面に答える。メッセージの本文を返す
+		// ファイルダイアログでファイル名を入力して開く／保存する
+		public static void ChooseFile(Form dialog, string path)
+		{
+			foreach (Control c in dialog.Controls)
+			{
+				if (c.GetType() == typeof(ComboBox)) c.Text = path;
+			}
+			foreach (Control c in dialog.Controls)
+			{
+				if (c is Button && (c.Text == "Open" || c.Text == "Save")) ((Button)c).PerformClick();
+			}
+		}
+
+		// action の間に表示されたモーダル画面に答える: メッセージは answer で閉じて本文を返し、
+		// それ以外の画面は onDialog に渡す（onDialog はメッセージループから呼ぶ）
 		public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK, Action<Form> onDialog = null)
 		{
 			List<string> messages = new List<string>();
@@ -57,16 +110,17 @@ namespace UnitLC.Tests
 			{
 				foreach (Form form in OpenForms())
 				{
-					if (!form.Visible || !form.Modal) continue;
+					if (!form.Visible || !form.Modal || !seen.Add(form)) continue;
 					string text = MessageText(form);
 					if (text != null)
 					{
 						messages.Add(text);
 						form.DialogResult = answer;
 					}
-					else if (onDialog != null && seen.Add(form))
+					else if (onDialog != null)
 					{
-						onDialog(form);
+						Form shown = form;
+						form.BeginInvoke((Action)(() => onDialog(shown)));
 					}
 				}
 			};
@@ -82,7 +136,7 @@ namespace UnitLC.Tests
 			return messages;
 		}
 
-		// 指定時間、メッセージを処理しながら待つ（タイマーによる測定）
+		// 指定時間（または until が真になるまで）メッセージを処理しながら待つ
 		public static List<string> Wait(int msec, Func<bool> until = null, DialogResult answer = DialogResult.OK)
 		{
 			return Answering(() =>
