@@ -73,10 +73,14 @@ namespace UnitLC.Tests
 			}
 		}
 
-		// グラフ上でマウスの左ボタンを押す
-		public static void MouseDown(Control control, int x, int y)
+		// グラフ上、X 値 dataX の位置でマウスの左ボタンを押す（内側プロット領域は ChartArea の % 指定）
+		public static void ClickChart(System.Windows.Forms.DataVisualization.Charting.Chart chart, double dataX)
 		{
-			Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+			var area = chart.ChartAreas[0];
+			float left = chart.Width * (area.Position.X + area.Position.Width * area.InnerPlotPosition.X / 100) / 100;
+			float width = chart.Width * area.Position.Width * area.InnerPlotPosition.Width / 10000;
+			double x = left + width * (dataX - area.AxisX.Minimum) / (area.AxisX.Maximum - area.AxisX.Minimum);
+			Call(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(x), chart.Height / 2, 0));
 		}
 
 		// メッセージボックスの本文（Mono の MessageBox はフォーム）
@@ -105,6 +109,7 @@ namespace UnitLC.Tests
 		{
 			List<string> messages = new List<string>();
 			HashSet<Form> seen = new HashSet<Form>();
+			Exception failure = null;
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
@@ -120,7 +125,18 @@ namespace UnitLC.Tests
 					else if (onDialog != null)
 					{
 						Form shown = form;
-						form.BeginInvoke((Action)(() => onDialog(shown)));
+						form.BeginInvoke((Action)(() =>
+						{
+							try
+							{
+								onDialog(shown);
+							}
+							catch (Exception ex)
+							{
+								failure = failure ?? ex;
+								shown.DialogResult = DialogResult.Cancel;
+							}
+						}));
 					}
 				}
 			};
@@ -133,6 +149,7 @@ namespace UnitLC.Tests
 			{
 				timer.Dispose();
 			}
+			if (failure != null) throw new InvalidOperationException("in a dialog: " + failure.Message, failure);
 			return messages;
 		}
 
