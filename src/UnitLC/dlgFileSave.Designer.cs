@@ -41,7 +41,7 @@ namespace UnitLC
 			//
 			//OK_Button
 			//
-			this.OK_Button.Location = new global::System.Drawing.Point(314, 196);
+			this.OK_Button.Location = new global::System.Drawing.Point(314, 200);
 			this.OK_Button.Name = "OK_Button";
 			this.OK_Button.Size = new global::System.Drawing.Size(79, 30);
 			this.OK_Button.TabIndex = 6;
@@ -50,7 +50,7 @@ namespace UnitLC
 			//Cancel_Button
 			//
 			this.Cancel_Button.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-			this.Cancel_Button.Location = new global::System.Drawing.Point(219, 196);
+			this.Cancel_Button.Location = new global::System.Drawing.Point(219, 200);
 			this.Cancel_Button.Name = "Cancel_Button";
 			this.Cancel_Button.Size = new global::System.Drawing.Size(79, 30);
 			this.Cancel_Button.TabIndex = 7;
@@ -106,7 +106,7 @@ namespace UnitLC
 			this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.Cancel_Button;
-			this.ClientSize = new global::System.Drawing.Size(405, 238);
+			this.ClientSize = new global::System.Drawing.Size(405, 260);
 			this.ControlBox = false;
 			this.Controls.Add(this.Cancel_Button);
 			this.Controls.Add(this.OK_Button);

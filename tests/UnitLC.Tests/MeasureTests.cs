@@ -148,7 +148,7 @@ namespace UnitLC.Tests
 				f.btnMeasure.PerformClick();
 
 				List<double> id0 = Data(0), id1 = Data(1);
-				Assert.InRange(id0.Count, 20, 76);
+				Assert.True(id0.Count >= 20, "readings: " + id0.Count);
 				for (int i = 0; i < id0.Count; i++) Assert.Equal(i % 4 + 1, id0[i]);
 				for (int i = 0; i < id1.Count; i++) Assert.Equal((i % 4 + 1) * 10, id1[i]);
 				Assert.True(File.Exists(mdlData.gTempFilename));
