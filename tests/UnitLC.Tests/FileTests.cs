@@ -18,14 +18,7 @@ namespace UnitLC.Tests
 		// PC時計で count 個測定して停止する
 		private static frmMain Measured(int count, int[] ids, Action setup = null)
 		{
-			frmMain f = Ui.StartMain();
-			Ui.Use(ids);
-			if (setup != null) setup();
-			mdlData.gSetData.tmflg = true;
-			mdlData.gSetData.tmInterval = 1000;
-			f.btnMeasure.PerformClick();
-			f.Timer1.Enabled = false;
-			for (int i = 0; i < count; i++) Ui.Call(f, "Timer1_Tick");
+			frmMain f = Ui.MeasurePc(ids, count, setup);
 			f.btnMeasure.PerformClick();
 			return f;
 		}

@@ -16,14 +16,7 @@ namespace UnitLC.Tests
 		private static frmMain Measuring(int count, params string[] lines)
 		{
 			Ui.WriteReadings(lines);
-			frmMain f = Ui.StartMain();
-			Ui.Use(0);
-			mdlData.gSetData.tmflg = true;
-			mdlData.gSetData.tmInterval = 1000;
-			f.btnMeasure.PerformClick();
-			f.Timer1.Enabled = false;
-			for (int i = 0; i < count; i++) Ui.Call(f, "Timer1_Tick");
-			return f;
+			return Ui.MeasurePc(new[] { 0 }, count);
 		}
 
 		private static void SelectDatnum(frmMain f, string num)
@@ -74,9 +67,9 @@ namespace UnitLC.Tests
 			{
 				SelectDatnum(f, "10");
 				f.optGMode2.Checked = true;
-				for (int i = 0; i < 11; i++) Ui.Call(f, "Timer1_Tick");
+				Ui.Tick(f, 11);
 				Assert.Equal(new[] { 5.0, 15.0 }, new[] { AxisX.Minimum, AxisX.Maximum });
-				for (int i = 0; i < 5; i++) Ui.Call(f, "Timer1_Tick");
+				Ui.Tick(f, 5);
 				Assert.Equal(new[] { 10.0, 20.0 }, new[] { AxisX.Minimum, AxisX.Maximum });
 			}
 			finally

@@ -16,29 +16,12 @@ namespace UnitLC.Tests
 			return values;
 		}
 
-		// PC時計で測定を開始し、タイマーは手で進める
-		private static frmMain StartPcClock(int intervalMsec)
-		{
-			frmMain f = Ui.StartMain();
-			mdlData.gSetData.tmflg = true;
-			mdlData.gSetData.tmInterval = intervalMsec;
-			return f;
-		}
-
-		private static void Measure(frmMain f)
-		{
-			f.btnMeasure.PerformClick();
-			f.Timer1.Enabled = false;
-		}
-
 		[Fact]
 		public void PcClockTakesOneScaledReadingPerIntervalPerUnit()
 		{
 			Ui.WriteReadings("100 40", "200 80", "300 120");
-			frmMain f = StartPcClock(1000);
-			try
+			frmMain f = Ui.MeasurePc(new[] { 0, 1 }, 2, () =>
 			{
-				Ui.Use(0, 1);
 				mdlData.gSetData.measUnitName = "kN";
 				// 定格出力 mV/V: 容量 × 値 / (出力 × 2000)、μひずみ: 容量 × 値 / 出力
 				mdlData.gSetData.unitset[0].powerflg = 0;
@@ -47,10 +30,10 @@ namespace UnitLC.Tests
 				mdlData.gSetData.unitset[1].powerflg = 1;
 				mdlData.gSetData.unitset[1].power = 400;
 				mdlData.gSetData.unitset[1].capacity = 10;
-				Measure(f);
+			});
+			try
+			{
 				Assert.Equal(1000, mdlData.gMeasMainData.PCSetTimer);
-				Ui.Call(f, "Timer1_Tick");
-				Ui.Call(f, "Timer1_Tick");
 
 				Assert.Equal(new[] { 1.0, 2.0 }, Data(0));
 				Assert.Equal(new[] { 1.0, 2.0 }, Data(1));
@@ -69,15 +52,13 @@ namespace UnitLC.Tests
 		public void PcClockKeepsMicroStrainUnscaled()
 		{
 			Ui.WriteReadings("100", "200");
-			frmMain f = StartPcClock(1000);
-			try
+			Ui.MeasurePc(new[] { 0 }, 1, () =>
 			{
-				Ui.Use(0);
-				mdlData.gSetData.measUnitName = "μひずみ";
 				mdlData.gSetData.unitset[0].power = 2;
 				mdlData.gSetData.unitset[0].capacity = 40;
-				Measure(f);
-				Ui.Call(f, "Timer1_Tick");
+			});
+			try
+			{
 				Assert.Equal(new[] { 100.0 }, Data(0));
 			}
 			finally
@@ -90,16 +71,13 @@ namespace UnitLC.Tests
 		public void PcClockAveragesAverNumReadings()
 		{
 			Ui.WriteReadings("1", "2", "3", "4");
-			frmMain f = StartPcClock(10000);
-			try
+			Ui.MeasurePc(new[] { 0 }, 2, () =>
 			{
-				Ui.Use(0);
-				mdlData.gSetData.measUnitName = "μひずみ";
 				mdlData.gSetData.averflg = true;
 				mdlData.gSetData.averNum = 100;
-				Measure(f);
-				Ui.Call(f, "Timer1_Tick");
-				Ui.Call(f, "Timer1_Tick");
+			}, 10000);
+			try
+			{
 				Assert.Equal(new[] { 2.5, 2.5 }, Data(0));
 			}
 			finally
@@ -112,18 +90,14 @@ namespace UnitLC.Tests
 		public void PcClockOverSixtyFiveSecondsMeasuresWhenTheTickCountComesRound()
 		{
 			Ui.WriteReadings("5", "6");
-			frmMain f = StartPcClock(66000);
+			frmMain f = Ui.MeasurePc(new[] { 0 }, 9, null, 66000);
 			try
 			{
-				Ui.Use(0);
-				mdlData.gSetData.measUnitName = "μひずみ";
-				Measure(f);
 				Assert.Equal(6600, mdlData.gMeasMainData.PCSetTimer);
-				for (int i = 1; i <= 9; i++) Ui.Call(f, "Timer1_Tick");
 				Assert.Empty(Data(0));
-				Ui.Call(f, "Timer1_Tick");
+				Ui.Tick(f);
 				Assert.Equal(new[] { 5.0 }, Data(0));
-				for (int i = 1; i <= 10; i++) Ui.Call(f, "Timer1_Tick");
+				Ui.Tick(f, 10);
 				Assert.Equal(new[] { 5.0, 6.0 }, Data(0));
 			}
 			finally
@@ -191,31 +165,28 @@ namespace UnitLC.Tests
 		public void PcClockTriggerKeepsTheReadingsBeforeItAndStopsAfterTheCount()
 		{
 			Ui.WriteReadings("0", "0", "0", "0", "0", "100", "1", "2", "3", "4");
-			frmMain f = StartPcClock(1000);
-			try
+			frmMain f = Ui.MeasurePc(new[] { 0 }, 0, () =>
 			{
-				Ui.Use(0);
-				mdlData.gSetData.measUnitName = "μひずみ";
 				mdlData.gSetData.trgSet.trgMaxflg = true;
-				mdlData.gSetData.trgSet.trgMinflg = false;
 				mdlData.gSetData.trgSet.trgVmax = 50;
 				mdlData.gSetData.trgSet.trgDnum1 = 2;
 				mdlData.gSetData.trgSet.trgDnum2 = 3;
 				mdlData.gSetData.trgSet.trgUnitID = 0;
-				Measure(f);
+			});
+			try
+			{
 				Assert.Equal("トリガ待ち・・・", f.lblTrgMsg.Text);
 				List<string> messages = new List<string>();
-				for (int i = 1; i <= 5; i++) messages.AddRange(Ui.Answering(() => Ui.Call(f, "Timer1_Tick")));
+				for (int i = 1; i <= 5; i++) messages.AddRange(Ui.Answering(() => Ui.Tick(f)));
 				Assert.Equal("00:00:05", f.lblPastTM.Text);
 				Assert.Empty(Data(0));
 				Assert.Empty(messages);
 
-				Ui.Call(f, "Timer1_Tick");
+				Ui.Tick(f);
 				Assert.Equal(new[] { 0.0, 0.0, 100.0 }, Data(0));
 				Assert.Equal("", f.lblTrgMsg.Text);
 
-				messages.AddRange(Ui.Answering(() => Ui.Call(f, "Timer1_Tick")));
-				messages.AddRange(Ui.Answering(() => Ui.Call(f, "Timer1_Tick")));
+				messages.AddRange(Ui.Answering(() => Ui.Tick(f, 2)));
 				Assert.Equal(new[] { 0.0, 0.0, 100.0, 1.0, 2.0 }, Data(0));
 				Assert.Equal(new[] { "設定データ数を取込みましたので測定を終了します" }, messages);
 				Assert.False(mdlData.gMeasMainData.Measflg);
@@ -297,8 +268,9 @@ namespace UnitLC.Tests
 				Assert.Equal(new[] { "使用ユニットの指定がありません", "終了しました" }, messages);
 				Assert.Equal(50.5, mdlData.gSetData.unitset[1].zeroAdjData);
 
-				Measure(f);
-				Ui.Call(f, "Timer1_Tick");
+				f.btnMeasure.PerformClick();
+				f.Timer1.Enabled = false;
+				Ui.Tick(f);
 				Assert.Equal(new[] { 1 - 50.5 }, Data(1));
 			}
 			finally

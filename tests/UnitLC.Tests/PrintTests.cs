@@ -25,14 +25,9 @@ namespace UnitLC.Tests
 		public void PrintedPageCarriesTheSettingsAndTheGraph()
 		{
 			Ui.WriteReadings("10", "20");
-			frmMain f = Ui.StartMain();
+			frmMain f = Ui.MeasurePc(new[] { 0 }, 2);
 			try
 			{
-				Ui.Use(0);
-				f.btnMeasure.PerformClick();
-				f.Timer1.Enabled = false;
-				Ui.Call(f, "Timer1_Tick");
-				Ui.Call(f, "Timer1_Tick");
 				f.btnMeasure.PerformClick();
 
 				// A4 横（プレビューが用紙から設定する値）

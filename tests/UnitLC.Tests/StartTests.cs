@@ -87,15 +87,9 @@ namespace UnitLC.Tests
 		public void CloseIsRefusedWhileMeasuringThenAsksAndDeletesTheTempFile()
 		{
 			Ui.WriteReadings("1", "2", "3");
-			frmMain f = Ui.StartMain();
+			frmMain f = Ui.MeasurePc(new[] { 0 }, 1);
 			try
 			{
-				Ui.Use(0);
-				mdlData.gSetData.tmflg = true;
-				mdlData.gSetData.tmInterval = 1000;
-				f.btnMeasure.PerformClick();
-				f.Timer1.Enabled = false;
-				Ui.Call(f, "Timer1_Tick");
 				Assert.True(File.Exists(mdlData.gTempFilename));
 
 				Assert.Equal(new[] { "測定中です。中止してから終了して下さい。" }, Ui.Answering(() => f.Close()));

@@ -46,6 +46,25 @@ namespace UnitLC.Tests
 			mdlData.DeleteTempfile();
 		}
 
+		// PC時計（interval ミリ秒）で ids のユニットの測定を開始し、タイマーは手で ticks 回進める
+		public static frmMain MeasurePc(int[] ids, int ticks = 0, Action setup = null, int interval = 1000)
+		{
+			frmMain f = StartMain();
+			Use(ids);
+			mdlData.gSetData.tmflg = true;
+			mdlData.gSetData.tmInterval = interval;
+			if (setup != null) setup();
+			f.btnMeasure.PerformClick();
+			f.Timer1.Enabled = false;
+			Tick(f, ticks);
+			return f;
+		}
+
+		public static void Tick(frmMain f, int ticks = 1)
+		{
+			for (int i = 0; i < ticks; i++) Call(f, "Timer1_Tick");
+		}
+
 		// 使用ユニットの指定（取込設定と同じ）
 		public static void Use(params int[] ids)
 		{
