@@ -65,7 +65,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 		public static float ToSingle(string Value)
 		{
-			return checked((float)ParseDouble(Value));
+			return (float)ParseDouble(Value);
 		}
 
 		public static string ToString(bool Value)
