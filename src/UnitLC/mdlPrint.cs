@@ -21,10 +21,10 @@ namespace UnitLC
 		public static float mPageMult;
 		
 		// グラフ用のフォント設定
-		public static Font gPrFont8R = new Font(PR_CHARTYPE, 8, FontStyle.Regular);
-		public static Font gPrFont9R = new Font(PR_CHARTYPE, 9, FontStyle.Regular);
-		public static Font gPrFont10R = new Font(PR_CHARTYPE, 10, FontStyle.Regular);
-		public static Font gPrFont12R = new Font(PR_CHARTYPE, 12, FontStyle.Regular);
+		public static Font gPrFont8R = new Font(PR_CHARTYPE, 8 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
+		public static Font gPrFont9R = new Font(PR_CHARTYPE, 9 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
+		public static Font gPrFont10R = new Font(PR_CHARTYPE, 10 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
+		public static Font gPrFont12R = new Font(PR_CHARTYPE, 12 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
 		
 		public static void PrintSetGraphImage(Image img, float multSize)
 		{
@@ -37,7 +37,9 @@ namespace UnitLC
 		{
 			// ページへの印刷を行う
 			mGr = e.Graphics;
-			mGr.PageUnit = GraphicsUnit.Millimeter;
+			// mm 単位: ポイントへのワールド変換（Mono の DrawString はページ単位の mm を無視するため）
+			mGr.PageUnit = GraphicsUnit.Point;
+			mGr.ScaleTransform(72 / 25.4f, 72 / 25.4f);
 			
 			// 現在日時
 			PrintNowDateString();
