@@ -9,6 +9,18 @@ namespace UnitLC.Tests
 	// 測定: PC時計、内蔵時計、平均化、トリガ、ゼロ調整、デバイスなし
 	public class MeasureTests
 	{
+		// 内蔵時計（interval ミリ秒）で ids のユニットの測定を開始する
+		private static frmMain MeasureInternal(int[] ids, int interval, Action setup = null)
+		{
+			frmMain f = Ui.StartMain();
+			Ui.Use(ids);
+			mdlData.gSetData.tmflg = false;
+			mdlData.gSetData.tmInterval = interval;
+			if (setup != null) setup();
+			f.btnMeasure.PerformClick();
+			return f;
+		}
+
 		private static List<double> Data(int id)
 		{
 			List<double> values = new List<double>();
@@ -110,14 +122,9 @@ namespace UnitLC.Tests
 		public void InternalClockFetchesTheDeviceReadingsAndWritesTheTempFile()
 		{
 			Ui.WriteReadings("1 10", "2 20", "3 30", "4 40");
-			frmMain f = Ui.StartMain();
+			frmMain f = MeasureInternal(new[] { 0, 1 }, 20);
 			try
 			{
-				Ui.Use(0, 1);
-				mdlData.gSetData.tmflg = false;
-				mdlData.gSetData.tmInterval = 20;
-				mdlData.gSetData.measUnitName = "μひずみ";
-				f.btnMeasure.PerformClick();
 				Ui.Wait(1500);
 				f.btnMeasure.PerformClick();
 
@@ -138,16 +145,13 @@ namespace UnitLC.Tests
 		public void InternalClockAveragesOverAverNumReadings()
 		{
 			Ui.WriteReadings("1", "2", "3", "4");
-			frmMain f = Ui.StartMain();
-			try
+			frmMain f = MeasureInternal(new[] { 0 }, 40, () =>
 			{
-				Ui.Use(0);
-				mdlData.gSetData.tmflg = false;
-				mdlData.gSetData.tmInterval = 40;
 				mdlData.gSetData.averflg = true;
 				mdlData.gSetData.averNum = 4;
-				mdlData.gSetData.measUnitName = "μひずみ";
-				f.btnMeasure.PerformClick();
+			});
+			try
+			{
 				Ui.Wait(1200);
 				f.btnMeasure.PerformClick();
 
@@ -201,20 +205,16 @@ namespace UnitLC.Tests
 		public void InternalClockLowerTriggerStopsAfterTheCount()
 		{
 			Ui.WriteReadings("0 5", "0 6", "0 7", "-100 8", "1 9", "2 10", "3 11");
-			frmMain f = Ui.StartMain();
-			try
+			MeasureInternal(new[] { 0, 1 }, 50, () =>
 			{
-				Ui.Use(0, 1);
-				mdlData.gSetData.tmflg = false;
-				mdlData.gSetData.tmInterval = 50;
-				mdlData.gSetData.measUnitName = "μひずみ";
-				mdlData.gSetData.trgSet.trgMaxflg = false;
 				mdlData.gSetData.trgSet.trgMinflg = true;
 				mdlData.gSetData.trgSet.trgVmin = -50;
 				mdlData.gSetData.trgSet.trgDnum1 = 1;
 				mdlData.gSetData.trgSet.trgDnum2 = 2;
 				mdlData.gSetData.trgSet.trgUnitID = 0;
-				f.btnMeasure.PerformClick();
+			});
+			try
+			{
 				List<string> messages = Ui.Wait(5000, () => !mdlData.gMeasMainData.Measflg);
 
 				Assert.Equal(new[] { "設定データ数を取込みましたので測定を終了します" }, messages);
