@@ -262,8 +262,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		{
 			double dxmin = 0, dxmax = 1, dymin = 0, dymax = 1;
 			bool first = true;
+			// データの範囲は、範囲が未設定の軸があるときだけ求める
+			bool auto = double.IsNaN(area.AxisX.Minimum) || double.IsNaN(area.AxisX.Maximum) || double.IsNaN(area.AxisY.Minimum) || double.IsNaN(area.AxisY.Maximum);
 			foreach (Series s in Series)
 			{
+				if (!auto) break;
 				for (int i = 0; i < s.Points.Count; i++)
 				{
 					double x = s.Points.XValues[i], y = s.Points.YValues[i];
