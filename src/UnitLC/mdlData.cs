@@ -732,6 +732,8 @@ namespace UnitLC
                     vbuf = strVal.Split('.');
                     ts = new TimeSpan(0, 0, (int)Convert.ToInt64(vbuf[0]));
                     strTime = ts.ToString();
+                    //-1秒より大きい負の時間は TimeSpan で符号が消えるため付ける
+                    if (vbuf[0] == "-0") strTime = "-" + strTime;
                     strTime = strTime + "." + vbuf[1];
                 }
             }

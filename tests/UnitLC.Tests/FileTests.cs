@@ -82,6 +82,9 @@ namespace UnitLC.Tests
 				Assert.Equal(3, f.Chart1.Series[0].Points.Count);
 				Assert.Equal(3, f.Chart1.Series[1].Points.Count);
 				Assert.Equal("00:00:03", f.lblDataLast.Text);
+				// カーソルは中央（データ 2）へ移り、[カーソル位置] もその時刻
+				Assert.Equal(1.0, mdlMyChart.grXCurPos);
+				Assert.Equal("00:00:02", f.lblDataCursor.Text);
 			}
 			finally
 			{

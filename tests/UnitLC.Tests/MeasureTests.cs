@@ -205,7 +205,7 @@ namespace UnitLC.Tests
 		public void InternalClockLowerTriggerStopsAfterTheCount()
 		{
 			Ui.WriteReadings("0 5", "0 6", "0 7", "-100 8", "1 9", "2 10", "3 11");
-			MeasureInternal(new[] { 0, 1 }, 50, () =>
+			frmMain f = MeasureInternal(new[] { 0, 1 }, 50, () =>
 			{
 				mdlData.gSetData.trgSet.trgMinflg = true;
 				mdlData.gSetData.trgSet.trgVmin = -50;
@@ -220,6 +220,11 @@ namespace UnitLC.Tests
 				Assert.Equal(new[] { "設定データ数を取込みましたので測定を終了します" }, messages);
 				Assert.Equal(new[] { 0.0, -100.0, 1.0 }, Data(0));
 				Assert.Equal(new[] { 7.0, 8.0, 9.0 }, Data(1));
+
+				// 測定経過時間: トリガ前の 1 秒未満の時間も負
+				f.optDispmode2.Checked = true;
+				Ui.Call(f.optDispmode2, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+				Assert.Equal("-00:00:00.05", f.lblDataFirst.Text);
 			}
 			finally
 			{

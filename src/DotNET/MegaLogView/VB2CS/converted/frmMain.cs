@@ -3364,6 +3364,7 @@ namespace UnitLC {
 						}
 						int CurPos = mdlMyChart.grSettingXMin + (mdlMyChart.grSettingXMax - mdlMyChart.grSettingXMin) / 2;
 						mdlMyChart.SetXCursorPosition(CurPos);
+						DispCursorTM((int)(Math.Round(mdlMyChart.grXCurPos)));
 						DispMeadDataValue();
 						UnitLC.My.MyProject.Forms.dlgMessage.Close();
 						return;
