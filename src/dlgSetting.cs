@@ -1460,6 +1460,7 @@ namespace UnitLC
                     catch (Exception)
                     {
                         retBool = false;
+                        mdlData.DispErrorMessage("トリガレベルの設定値に誤りがあります");
                     }
                 }
             }

@@ -311,7 +311,7 @@ namespace UnitLC
                 string[] vbuf;
                 double sec = interval / 1000d;
                 TimeSpan ts;
-                string strVal = System.String.Format("{0:0.00}", sec);
+                string strVal = System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00}", sec);
                 vbuf = strVal.Split('.');
                 ts = new TimeSpan(0, 0, (int)Convert.ToInt64(vbuf[0]));
                 strTime = ts.ToString();
@@ -584,6 +584,7 @@ namespace UnitLC
             Boolean setOK = true;
             double[] Data = new double[151];
             byte num;
+            byte maxnum = 0;
             short Err = 0;
             byte[] OverFgl = new byte[151];
             double dt;
@@ -597,6 +598,7 @@ namespace UnitLC
                 if (gMeasUnitData[i].msetting.measflg)
                 {
                     Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFgl, ref num);
+                    if (Err == 0 && num > maxnum) maxnum = num;
                     if ((Err == 0) & num > 0)
                     {
                         for (byte j = 0; j <= num - 1; j++)
@@ -624,9 +626,10 @@ namespace UnitLC
                 i = Convert.ToInt16(i + 1);
             } while (i <= 3);
 
-            if ((setOK) && (num > 0))
+            // ユニットごとにデータ数が異なるときは最も多いユニットの数まで処理する
+            if ((setOK) && (maxnum > 0))
             {
-                for (byte j = 0; j <= num - 1; j++)
+                for (byte j = 0; j <= maxnum - 1; j++)
                 {
                     i = 0;
                     do
@@ -728,7 +731,7 @@ namespace UnitLC
                     string[] vbuf;
                     double sec = interval / 1000d;
                     TimeSpan ts;
-                    string strVal = System.String.Format("{0:0.00}", sec);
+                    string strVal = System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00}", sec);
                     vbuf = strVal.Split('.');
                     ts = new TimeSpan(0, 0, (int)Convert.ToInt64(vbuf[0]));
                     strTime = ts.ToString();

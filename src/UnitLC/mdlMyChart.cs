@@ -82,6 +82,7 @@ namespace UnitLC
 				}
 			}
 			
+			if (!mflg) return;
 			ymax = w;
 			ymin = w * (-1);
 		}

@@ -138,7 +138,7 @@ namespace UnitLC
 			drawbrush = new SolidBrush(Color.Black);
 			drawFormat = new StringFormat();
 			
-			if (mdlData.gSetData.trgSet.trgflg) yy = 15;
+			if (mdlData.gMeasMainData.trgSet.trgflg) yy = 15;
 			
 			str = "＜取込設定＞";
 			sizeF = mGr.MeasureString(str, gPrFont10R, 300, drawFormat);
@@ -307,6 +307,7 @@ namespace UnitLC
 			y1 = y1 + 5;
 			str = MyProject.Forms.frmMain.lblDataCursor.Text;
 			mGr.DrawString(str, gPrFont10R, drawbrush, x1 + 2, y1);
+			drawbrush.Dispose();
 		}
 	}
 }

@@ -153,6 +153,16 @@ namespace UnitLC.Tests
 				}));
 				Assert.Equal("ｍｍ", mdlData.gSetData.measUnitName);
 				Assert.Equal("ｍｍ", Microsoft.VisualBasic.Interaction.GetSetting("UinitLC", "MeasInfo", "OrgUnitName", ""));
+
+				// μひずみ では定格容量を確かめない: 数値でない入力は元の値のまま
+				Assert.Empty(Setting<dlgSetUnit>(f.btnUnitSetting, d =>
+				{
+					d.optUintsBtn4.Checked = true;
+					d.txtCapacity0.Text = "abc";
+					d.optUintsBtn0.Checked = true;
+				}));
+				Assert.Equal("μひずみ", mdlData.gSetData.measUnitName);
+				Assert.Equal(50f, mdlData.gSetData.unitset[0].capacity);
 			}
 			finally
 			{
@@ -168,6 +178,7 @@ namespace UnitLC.Tests
 		[InlineData("mV/V", "4.5", " 定格出力の入力に誤りがあります")]
 		[InlineData("μひずみ", "8001", " 定格出力の入力に誤りがあります")]
 		[InlineData("capacity", "1234567890", "定格容量の入力に誤りがあります")]
+		[InlineData("capacity", "abc", "定格容量の入力に誤りがあります")]
 		public void UnitSettingRefusesWrongInput(string field, string text, string message)
 		{
 			frmMain f = Ui.StartMain();

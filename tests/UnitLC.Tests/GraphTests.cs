@@ -97,7 +97,7 @@ namespace UnitLC.Tests
 				f.btnGrRight.PerformClick();
 				Assert.Equal(24.0, AxisX.Minimum);
 				f.btnGrLeft.PerformClick();
-				Assert.Equal(new[] { 19.0, 30.0 }, new[] { AxisX.Minimum, AxisX.Maximum });
+				Assert.Equal(new[] { 19.0, 29.0 }, new[] { AxisX.Minimum, AxisX.Maximum });
 				f.btnGrRight.PerformClick();
 				Assert.Equal(new[] { 24.0, 34.0 }, new[] { AxisX.Minimum, AxisX.Maximum });
 				Assert.Equal("00:00:25", f.lblDataFirst.Text);

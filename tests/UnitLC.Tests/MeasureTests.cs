@@ -233,6 +233,33 @@ namespace UnitLC.Tests
 		}
 
 		[Fact]
+		public void InternalClockTriggerKeepsEachUnitsReadingsWhenTheLastUnitGivesFewer()
+		{
+			Ui.WriteReadings("1 0", "2 0", "3 0", "4 0", "5 0", "6 0", "7 0", "8 0");
+			MeasureInternal(new[] { 0, 1 }, 20, () =>
+			{
+				mdlData.gSetData.trgSet.trgMaxflg = true;
+				mdlData.gSetData.trgSet.trgVmax = 3.5f;
+				mdlData.gSetData.trgSet.trgDnum1 = 2;
+				mdlData.gSetData.trgSet.trgDnum2 = 3;
+				mdlData.gSetData.trgSet.trgUnitID = 0;
+			});
+			try
+			{
+				// ID1 は 1 秒に 1 データ: ID0 より少ないデータ数を返す
+				TUSBS01LC.Tusbs01lc_Start_Sample(1, 100);
+				List<string> messages = Ui.Wait(3000, () => !mdlData.gMeasMainData.Measflg);
+
+				Assert.Equal(new[] { "設定データ数を取込みましたので測定を終了します" }, messages);
+				Assert.Equal(new[] { 2.0, 3.0, 4.0, 5.0, 6.0 }, Data(0));
+			}
+			finally
+			{
+				Ui.CloseMain();
+			}
+		}
+
+		[Fact]
 		public void MissingDeviceRefusesToStart()
 		{
 			Ui.WriteReadings("1 2", "3 4");

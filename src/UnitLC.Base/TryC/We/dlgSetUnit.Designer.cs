@@ -1292,6 +1292,7 @@ namespace UnitLC
 							{
 								flag = false;
 							}
+							Conversions.ToSingle(text); // 数値でないときは誤り
 						}
 						catch (Exception ex3)
 						{
@@ -1409,7 +1410,16 @@ namespace UnitLC
 			byte b = 0;
 			do
 			{
-				this.mUnitSetData[(int)b].power = Conversions.ToSingle(this.mtxtPower[(int)b].Text);
+				// 確認していない入力（μひずみ、未使用のユニット）が数値でないときは元の値のまま
+				try
+				{
+					this.mUnitSetData[(int)b].power = Conversions.ToSingle(this.mtxtPower[(int)b].Text);
+				}
+				catch (Exception ex2)
+				{
+					ProjectData.SetProjectError(ex2);
+					ProjectData.ClearProjectError();
+				}
 				short num6 = (short)b;
 				switch (num6)
 				{
@@ -1455,7 +1465,15 @@ namespace UnitLC
 					break;
 				}
 				this.mUnitSetData[(int)b].powerflg = (byte)num5;
-				this.mUnitSetData[(int)b].capacity = Conversions.ToSingle(this.mtxtCapacity[(int)b].Text);
+				try
+				{
+					this.mUnitSetData[(int)b].capacity = Conversions.ToSingle(this.mtxtCapacity[(int)b].Text);
+				}
+				catch (Exception ex3)
+				{
+					ProjectData.SetProjectError(ex3);
+					ProjectData.ClearProjectError();
+				}
 				b += 1;
 			}
 			while ((int)b <= 3);

@@ -1943,6 +1943,7 @@ namespace UnitLC {
 					d.GetData(ref mdlData.gSetData);
 					mdlMyChart.SetGrpahLegendText();
 				}
+				d.Dispose();
 			}
 		#endregion
 
@@ -1960,6 +1961,7 @@ namespace UnitLC {
 				if ((d.ShowDialog() == DialogResult.OK)) {
 					d.GetData(ref mdlData.gSetData.measUnitName, ref mdlData.gSetData.unitset);
 				}
+				d.Dispose();
 			}
 		#endregion
 		/// <summary>
@@ -2581,6 +2583,7 @@ namespace UnitLC {
 				objPreview.PrintPreviewControl.Zoom = 0.75d;
 				objPreview.ShowDialog();
 			} catch (Exception e) {
+				mdlData.DispErrorMessage(e.Message);
 			}
 		}
 		#endregion
@@ -2997,7 +3000,7 @@ namespace UnitLC {
 					if ((mdlMyChart.grSettingXMin <= 0)) {
 						mdlMyChart.grSettingXMin = 1;
 					}
-					mdlMyChart.grSettingXMax = mdlMyChart.grSettingXMin + mdlMyChart.grSettingXNum;
+					mdlMyChart.grSettingXMax = mdlMyChart.grSettingXMin + mdlMyChart.grSettingXNum - 1;
 					mdlMyChart.SetAxisXMaxmin(mdlMyChart.grSettingXMin, mdlMyChart.grSettingXMax);
 					ChangeXDispmode();
 
