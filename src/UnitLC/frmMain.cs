@@ -142,9 +142,7 @@ namespace UnitLC {
 			legend1.BackColor = System.Drawing.Color.LightCyan;
 			legend1.Name = "Legend1";
 			this.Chart1.Legends.Add(legend1);
-			var _with1 = this.Chart1;
-			Point point = new Point(8, 35);
-			_with1.Location = point;
+			this.Chart1.Location = new Point(8, 35);
 			this.Chart1.Name = "Chart1";
 			System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
 			series1.ChartArea = "ChartArea1";
@@ -152,8 +150,7 @@ namespace UnitLC {
 			series1.Legend = "Legend1";
 			series1.Name = "Series1";
 			this.Chart1.Series.Add(series1);
-			Size size = new Size(696, 339);
-			_with1.Size = size;
+			this.Chart1.Size = new Size(696, 339);
 			this.Chart1.TabIndex = 0;
 			this.Chart1.Text = "Chart1";
 			//
@@ -171,15 +168,11 @@ namespace UnitLC {
 			this.Frame1.Controls.Add(this.lblID1);
 			this.Frame1.Controls.Add(this.lblID0);
 			this.Frame1.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with2 = this.Frame1;
-			point = new Point(12, 12);
-			_with2.Location = point;
+			this.Frame1.Location = new Point(12, 12);
 			this.Frame1.Name = "Frame1";
-			System.Windows.Forms.Padding padding = new System.Windows.Forms.Padding(0);
-			_with2.Padding = padding;
+			this.Frame1.Padding = new System.Windows.Forms.Padding(0);
 			this.Frame1.RightToLeft = RightToLeft.No;
-			size = new Size(102, 200);
-			_with2.Size = size;
+			this.Frame1.Size = new Size(102, 200);
 			this.Frame1.TabIndex = 24;
 			this.Frame1.TabStop = false;
 			this.Frame1.Text = "データ値";
@@ -187,12 +180,9 @@ namespace UnitLC {
 			// optDV2
 			//
 			this.optDV2.AutoSize = true;
-			var _with3 = this.optDV2;
-			point = new Point(21, 48);
-			_with3.Location = point;
+			this.optDV2.Location = new Point(21, 48);
 			this.optDV2.Name = "optDV2";
-			size = new Size(61, 16);
-			_with3.Size = size;
+			this.optDV2.Size = new Size(61, 16);
 			this.optDV2.TabIndex = 62;
 			this.optDV2.Text = "カーソル";
 			this.optDV2.UseVisualStyleBackColor = true;
@@ -202,13 +192,10 @@ namespace UnitLC {
 			this._Label2_3.BackColor = System.Drawing.SystemColors.Control;
 			this._Label2_3.Cursor = Cursors.Default;
 			this._Label2_3.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with4 = this._Label2_3;
-			point = new Point(5, 170);
-			_with4.Location = point;
+			this._Label2_3.Location = new Point(5, 170);
 			this._Label2_3.Name = "_Label2_3";
 			this._Label2_3.RightToLeft = RightToLeft.No;
-			size = new Size(25, 13);
-			_with4.Size = size;
+			this._Label2_3.Size = new Size(25, 13);
 			this._Label2_3.TabIndex = 12;
 			this._Label2_3.Text = "ID3";
 			this._Label2_3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -217,12 +204,9 @@ namespace UnitLC {
 			//
 			this.optDV1.AutoSize = true;
 			this.optDV1.Checked = true;
-			var _with5 = this.optDV1;
-			point = new Point(21, 24);
-			_with5.Location = point;
+			this.optDV1.Location = new Point(21, 24);
 			this.optDV1.Name = "optDV1";
-			size = new Size(71, 16);
-			_with5.Size = size;
+			this.optDV1.Size = new Size(71, 16);
 			this.optDV1.TabIndex = 61;
 			this.optDV1.TabStop = true;
 			this.optDV1.Text = "現在測定";
@@ -233,13 +217,10 @@ namespace UnitLC {
 			this._Label2_2.BackColor = System.Drawing.SystemColors.Control;
 			this._Label2_2.Cursor = Cursors.Default;
 			this._Label2_2.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with6 = this._Label2_2;
-			point = new Point(5, 144);
-			_with6.Location = point;
+			this._Label2_2.Location = new Point(5, 144);
 			this._Label2_2.Name = "_Label2_2";
 			this._Label2_2.RightToLeft = RightToLeft.No;
-			size = new Size(25, 13);
-			_with6.Size = size;
+			this._Label2_2.Size = new Size(25, 13);
 			this._Label2_2.TabIndex = 11;
 			this._Label2_2.Text = "ID2";
 			this._Label2_2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -249,13 +230,10 @@ namespace UnitLC {
 			this._Label2_1.BackColor = System.Drawing.SystemColors.Control;
 			this._Label2_1.Cursor = Cursors.Default;
 			this._Label2_1.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with7 = this._Label2_1;
-			point = new Point(5, 118);
-			_with7.Location = point;
+			this._Label2_1.Location = new Point(5, 118);
 			this._Label2_1.Name = "_Label2_1";
 			this._Label2_1.RightToLeft = RightToLeft.No;
-			size = new Size(25, 13);
-			_with7.Size = size;
+			this._Label2_1.Size = new Size(25, 13);
 			this._Label2_1.TabIndex = 10;
 			this._Label2_1.Text = "ID1";
 			this._Label2_1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -265,13 +243,10 @@ namespace UnitLC {
 			this._Label2_0.BackColor = System.Drawing.SystemColors.Control;
 			this._Label2_0.Cursor = Cursors.Default;
 			this._Label2_0.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with8 = this._Label2_0;
-			point = new Point(5, 92);
-			_with8.Location = point;
+			this._Label2_0.Location = new Point(5, 92);
 			this._Label2_0.Name = "_Label2_0";
 			this._Label2_0.RightToLeft = RightToLeft.No;
-			size = new Size(25, 13);
-			_with8.Size = size;
+			this._Label2_0.Size = new Size(25, 13);
 			this._Label2_0.TabIndex = 9;
 			this._Label2_0.Text = "ID0";
 			this._Label2_0.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -282,13 +257,10 @@ namespace UnitLC {
 			this.lblID3.BorderStyle = BorderStyle.Fixed3D;
 			this.lblID3.Cursor = Cursors.Default;
 			this.lblID3.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with9 = this.lblID3;
-			point = new Point(33, 166);
-			_with9.Location = point;
+			this.lblID3.Location = new Point(33, 166);
 			this.lblID3.Name = "lblID3";
 			this.lblID3.RightToLeft = RightToLeft.No;
-			size = new Size(60, 20);
-			_with9.Size = size;
+			this.lblID3.Size = new Size(60, 20);
 			this.lblID3.TabIndex = 8;
 			this.lblID3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
@@ -298,13 +270,10 @@ namespace UnitLC {
 			this.lblID2.BorderStyle = BorderStyle.Fixed3D;
 			this.lblID2.Cursor = Cursors.Default;
 			this.lblID2.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with10 = this.lblID2;
-			point = new Point(33, 140);
-			_with10.Location = point;
+			this.lblID2.Location = new Point(33, 140);
 			this.lblID2.Name = "lblID2";
 			this.lblID2.RightToLeft = RightToLeft.No;
-			size = new Size(60, 20);
-			_with10.Size = size;
+			this.lblID2.Size = new Size(60, 20);
 			this.lblID2.TabIndex = 7;
 			this.lblID2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
@@ -314,13 +283,10 @@ namespace UnitLC {
 			this.lblID1.BorderStyle = BorderStyle.Fixed3D;
 			this.lblID1.Cursor = Cursors.Default;
 			this.lblID1.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with11 = this.lblID1;
-			point = new Point(33, 114);
-			_with11.Location = point;
+			this.lblID1.Location = new Point(33, 114);
 			this.lblID1.Name = "lblID1";
 			this.lblID1.RightToLeft = RightToLeft.No;
-			size = new Size(60, 20);
-			_with11.Size = size;
+			this.lblID1.Size = new Size(60, 20);
 			this.lblID1.TabIndex = 6;
 			this.lblID1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
@@ -330,13 +296,10 @@ namespace UnitLC {
 			this.lblID0.BorderStyle = BorderStyle.Fixed3D;
 			this.lblID0.Cursor = Cursors.Default;
 			this.lblID0.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with12 = this.lblID0;
-			point = new Point(33, 88);
-			_with12.Location = point;
+			this.lblID0.Location = new Point(33, 88);
 			this.lblID0.Name = "lblID0";
 			this.lblID0.RightToLeft = RightToLeft.No;
-			size = new Size(60, 20);
-			_with12.Size = size;
+			this.lblID0.Size = new Size(60, 20);
 			this.lblID0.TabIndex = 5;
 			this.lblID0.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
@@ -347,15 +310,11 @@ namespace UnitLC {
 			this.GroupBoxYSET.Controls.Add(this.optGrYtype2);
 			this.GroupBoxYSET.Controls.Add(this.optGrYtype1);
 			this.GroupBoxYSET.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with13 = this.GroupBoxYSET;
-			point = new Point(10, 218);
-			_with13.Location = point;
+			this.GroupBoxYSET.Location = new Point(10, 218);
 			this.GroupBoxYSET.Name = "GroupBoxYSET";
-			padding = new System.Windows.Forms.Padding(0);
-			_with13.Padding = padding;
+			this.GroupBoxYSET.Padding = new System.Windows.Forms.Padding(0);
 			this.GroupBoxYSET.RightToLeft = RightToLeft.No;
-			size = new Size(102, 258);
-			_with13.Size = size;
+			this.GroupBoxYSET.Size = new Size(102, 258);
 			this.GroupBoxYSET.TabIndex = 25;
 			this.GroupBoxYSET.TabStop = false;
 			//
@@ -368,15 +327,11 @@ namespace UnitLC {
 			this.GroupBoxYFix.Controls.Add(this.Label4);
 			this.GroupBoxYFix.Controls.Add(this.Label3);
 			this.GroupBoxYFix.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with14 = this.GroupBoxYFix;
-			point = new Point(7, 88);
-			_with14.Location = point;
+			this.GroupBoxYFix.Location = new Point(7, 88);
 			this.GroupBoxYFix.Name = "GroupBoxYFix";
-			padding = new System.Windows.Forms.Padding(0);
-			_with14.Padding = padding;
+			this.GroupBoxYFix.Padding = new System.Windows.Forms.Padding(0);
 			this.GroupBoxYFix.RightToLeft = RightToLeft.No;
-			size = new Size(88, 161);
-			_with14.Size = size;
+			this.GroupBoxYFix.Size = new Size(88, 161);
 			this.GroupBoxYFix.TabIndex = 27;
 			this.GroupBoxYFix.TabStop = false;
 			this.GroupBoxYFix.Text = "表示範囲";
@@ -386,13 +341,10 @@ namespace UnitLC {
 			this.btnSetYMaxmin.BackColor = System.Drawing.SystemColors.Control;
 			this.btnSetYMaxmin.Cursor = Cursors.Default;
 			this.btnSetYMaxmin.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with15 = this.btnSetYMaxmin;
-			point = new Point(13, 122);
-			_with15.Location = point;
+			this.btnSetYMaxmin.Location = new Point(13, 122);
 			this.btnSetYMaxmin.Name = "btnSetYMaxmin";
 			this.btnSetYMaxmin.RightToLeft = RightToLeft.No;
-			size = new Size(62, 25);
-			_with15.Size = size;
+			this.btnSetYMaxmin.Size = new Size(62, 25);
 			this.btnSetYMaxmin.TabIndex = 30;
 			this.btnSetYMaxmin.Text = "設定";
 			this.btnSetYMaxmin.UseVisualStyleBackColor = false;
@@ -403,14 +355,11 @@ namespace UnitLC {
 			this.txtDispMin.BackColor = System.Drawing.SystemColors.Window;
 			this.txtDispMin.Cursor = Cursors.IBeam;
 			this.txtDispMin.ForeColor = System.Drawing.SystemColors.WindowText;
-			var _with16 = this.txtDispMin;
-			point = new Point(18, 88);
-			_with16.Location = point;
+			this.txtDispMin.Location = new Point(18, 88);
 			this.txtDispMin.MaxLength = 0;
 			this.txtDispMin.Name = "txtDispMin";
 			this.txtDispMin.RightToLeft = RightToLeft.No;
-			size = new Size(52, 19);
-			_with16.Size = size;
+			this.txtDispMin.Size = new Size(52, 19);
 			this.txtDispMin.TabIndex = 29;
 			this.txtDispMin.TextAlign = HorizontalAlignment.Right;
 			//
@@ -420,14 +369,11 @@ namespace UnitLC {
 			this.txtDispMax.BackColor = System.Drawing.SystemColors.Window;
 			this.txtDispMax.Cursor = Cursors.IBeam;
 			this.txtDispMax.ForeColor = System.Drawing.SystemColors.WindowText;
-			var _with17 = this.txtDispMax;
-			point = new Point(18, 32);
-			_with17.Location = point;
+			this.txtDispMax.Location = new Point(18, 32);
 			this.txtDispMax.MaxLength = 0;
 			this.txtDispMax.Name = "txtDispMax";
 			this.txtDispMax.RightToLeft = RightToLeft.No;
-			size = new Size(52, 19);
-			_with17.Size = size;
+			this.txtDispMax.Size = new Size(52, 19);
 			this.txtDispMax.TabIndex = 28;
 			this.txtDispMax.TextAlign = HorizontalAlignment.Right;
 			//
@@ -437,13 +383,10 @@ namespace UnitLC {
 			this.Label4.BackColor = System.Drawing.SystemColors.Control;
 			this.Label4.Cursor = Cursors.Default;
 			this.Label4.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with18 = this.Label4;
-			point = new Point(36, 72);
-			_with18.Location = point;
+			this.Label4.Location = new Point(36, 72);
 			this.Label4.Name = "Label4";
 			this.Label4.RightToLeft = RightToLeft.No;
-			size = new Size(17, 12);
-			_with18.Size = size;
+			this.Label4.Size = new Size(17, 12);
 			this.Label4.TabIndex = 32;
 			this.Label4.Text = "↓";
 			this.Label4.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -454,13 +397,10 @@ namespace UnitLC {
 			this.Label3.BackColor = System.Drawing.SystemColors.Control;
 			this.Label3.Cursor = Cursors.Default;
 			this.Label3.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with19 = this.Label3;
-			point = new Point(36, 56);
-			_with19.Location = point;
+			this.Label3.Location = new Point(36, 56);
 			this.Label3.Name = "Label3";
 			this.Label3.RightToLeft = RightToLeft.No;
-			size = new Size(17, 12);
-			_with19.Size = size;
+			this.Label3.Size = new Size(17, 12);
 			this.Label3.TabIndex = 31;
 			this.Label3.Text = "↑";
 			this.Label3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -470,13 +410,10 @@ namespace UnitLC {
 			this.optGrYtype2.BackColor = System.Drawing.SystemColors.Control;
 			this.optGrYtype2.Cursor = Cursors.Default;
 			this.optGrYtype2.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with20 = this.optGrYtype2;
-			point = new Point(25, 42);
-			_with20.Location = point;
+			this.optGrYtype2.Location = new Point(25, 42);
 			this.optGrYtype2.Name = "optGrYtype2";
 			this.optGrYtype2.RightToLeft = RightToLeft.No;
-			size = new Size(50, 22);
-			_with20.Size = size;
+			this.optGrYtype2.Size = new Size(50, 22);
 			this.optGrYtype2.TabIndex = 24;
 			this.optGrYtype2.Text = "固定";
 			this.optGrYtype2.UseVisualStyleBackColor = false;
@@ -487,13 +424,10 @@ namespace UnitLC {
 			this.optGrYtype1.Checked = true;
 			this.optGrYtype1.Cursor = Cursors.Default;
 			this.optGrYtype1.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with21 = this.optGrYtype1;
-			point = new Point(25, 15);
-			_with21.Location = point;
+			this.optGrYtype1.Location = new Point(25, 15);
 			this.optGrYtype1.Name = "optGrYtype1";
 			this.optGrYtype1.RightToLeft = RightToLeft.No;
-			size = new Size(50, 22);
-			_with21.Size = size;
+			this.optGrYtype1.Size = new Size(50, 22);
 			this.optGrYtype1.TabIndex = 23;
 			this.optGrYtype1.TabStop = true;
 			this.optGrYtype1.Text = "自動";
@@ -504,13 +438,10 @@ namespace UnitLC {
 			this.btnMeasInfo.BackColor = System.Drawing.SystemColors.Control;
 			this.btnMeasInfo.Cursor = Cursors.Default;
 			this.btnMeasInfo.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with22 = this.btnMeasInfo;
-			point = new Point(12, 567);
-			_with22.Location = point;
+			this.btnMeasInfo.Location = new Point(12, 567);
 			this.btnMeasInfo.Name = "btnMeasInfo";
 			this.btnMeasInfo.RightToLeft = RightToLeft.No;
-			size = new Size(112, 31);
-			_with22.Size = size;
+			this.btnMeasInfo.Size = new Size(112, 31);
 			this.btnMeasInfo.TabIndex = 39;
 			this.btnMeasInfo.Text = "測定条件保存";
 			this.btnMeasInfo.UseVisualStyleBackColor = false;
@@ -520,13 +451,10 @@ namespace UnitLC {
 			this.btnSetting.BackColor = System.Drawing.SystemColors.Control;
 			this.btnSetting.Cursor = Cursors.Default;
 			this.btnSetting.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with23 = this.btnSetting;
-			point = new Point(12, 489);
-			_with23.Location = point;
+			this.btnSetting.Location = new Point(12, 489);
 			this.btnSetting.Name = "btnSetting";
 			this.btnSetting.RightToLeft = RightToLeft.No;
-			size = new Size(112, 31);
-			_with23.Size = size;
+			this.btnSetting.Size = new Size(112, 31);
 			this.btnSetting.TabIndex = 38;
 			this.btnSetting.Text = "取込設定";
 			this.btnSetting.UseVisualStyleBackColor = false;
@@ -542,15 +470,11 @@ namespace UnitLC {
 			this.Frame2.Controls.Add(this.optGMode1);
 			this.Frame2.Controls.Add(this.Label5);
 			this.Frame2.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with24 = this.Frame2;
-			point = new Point(142, 487);
-			_with24.Location = point;
+			this.Frame2.Location = new Point(142, 487);
 			this.Frame2.Name = "Frame2";
-			padding = new System.Windows.Forms.Padding(0);
-			_with24.Padding = padding;
+			this.Frame2.Padding = new System.Windows.Forms.Padding(0);
 			this.Frame2.RightToLeft = RightToLeft.No;
-			size = new Size(471, 63);
-			_with24.Size = size;
+			this.Frame2.Size = new Size(471, 63);
 			this.Frame2.TabIndex = 42;
 			this.Frame2.TabStop = false;
 			//
@@ -560,13 +484,10 @@ namespace UnitLC {
 			this.cmbDispDatnum.Cursor = Cursors.Default;
 			this.cmbDispDatnum.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.cmbDispDatnum.ForeColor = System.Drawing.SystemColors.WindowText;
-			var _with25 = this.cmbDispDatnum;
-			point = new Point(387, 30);
-			_with25.Location = point;
+			this.cmbDispDatnum.Location = new Point(387, 30);
 			this.cmbDispDatnum.Name = "cmbDispDatnum";
 			this.cmbDispDatnum.RightToLeft = RightToLeft.No;
-			size = new Size(65, 20);
-			_with25.Size = size;
+			this.cmbDispDatnum.Size = new Size(65, 20);
 			this.cmbDispDatnum.TabIndex = 33;
 			//
 			// btnGrRight
@@ -574,13 +495,10 @@ namespace UnitLC {
 			this.btnGrRight.BackColor = System.Drawing.SystemColors.Control;
 			this.btnGrRight.Cursor = Cursors.Default;
 			this.btnGrRight.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with26 = this.btnGrRight;
-			point = new Point(324, 19);
-			_with26.Location = point;
+			this.btnGrRight.Location = new Point(324, 19);
 			this.btnGrRight.Name = "btnGrRight";
 			this.btnGrRight.RightToLeft = RightToLeft.No;
-			size = new Size(33, 25);
-			_with26.Size = size;
+			this.btnGrRight.Size = new Size(33, 25);
 			this.btnGrRight.TabIndex = 26;
 			this.btnGrRight.Text = "→";
 			this.btnGrRight.UseVisualStyleBackColor = false;
@@ -590,13 +508,10 @@ namespace UnitLC {
 			this.btnGrLeft.BackColor = System.Drawing.SystemColors.Control;
 			this.btnGrLeft.Cursor = Cursors.Default;
 			this.btnGrLeft.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with27 = this.btnGrLeft;
-			point = new Point(284, 19);
-			_with27.Location = point;
+			this.btnGrLeft.Location = new Point(284, 19);
 			this.btnGrLeft.Name = "btnGrLeft";
 			this.btnGrLeft.RightToLeft = RightToLeft.No;
-			size = new Size(33, 25);
-			_with27.Size = size;
+			this.btnGrLeft.Size = new Size(33, 25);
 			this.btnGrLeft.TabIndex = 25;
 			this.btnGrLeft.Text = "←";
 			this.btnGrLeft.UseVisualStyleBackColor = false;
@@ -606,13 +521,10 @@ namespace UnitLC {
 			this.optGMode3.BackColor = System.Drawing.SystemColors.Control;
 			this.optGMode3.Cursor = Cursors.Default;
 			this.optGMode3.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with28 = this.optGMode3;
-			point = new Point(179, 22);
-			_with28.Location = point;
+			this.optGMode3.Location = new Point(179, 22);
 			this.optGMode3.Name = "optGMode3";
 			this.optGMode3.RightToLeft = RightToLeft.No;
-			size = new Size(89, 18);
-			_with28.Size = size;
+			this.optGMode3.Size = new Size(89, 18);
 			this.optGMode3.TabIndex = 21;
 			this.optGMode3.Text = "手動ｽｸﾛｰﾙ";
 			this.optGMode3.UseVisualStyleBackColor = false;
@@ -622,13 +534,10 @@ namespace UnitLC {
 			this.optGMode2.BackColor = System.Drawing.SystemColors.Control;
 			this.optGMode2.Cursor = Cursors.Default;
 			this.optGMode2.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with29 = this.optGMode2;
-			point = new Point(84, 22);
-			_with29.Location = point;
+			this.optGMode2.Location = new Point(84, 22);
 			this.optGMode2.Name = "optGMode2";
 			this.optGMode2.RightToLeft = RightToLeft.No;
-			size = new Size(89, 18);
-			_with29.Size = size;
+			this.optGMode2.Size = new Size(89, 18);
 			this.optGMode2.TabIndex = 20;
 			this.optGMode2.Text = "自動ｽｸﾛｰﾙ";
 			this.optGMode2.UseVisualStyleBackColor = false;
@@ -639,13 +548,10 @@ namespace UnitLC {
 			this.optGMode1.Checked = true;
 			this.optGMode1.Cursor = Cursors.Default;
 			this.optGMode1.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with30 = this.optGMode1;
-			point = new Point(12, 22);
-			_with30.Location = point;
+			this.optGMode1.Location = new Point(12, 22);
 			this.optGMode1.Name = "optGMode1";
 			this.optGMode1.RightToLeft = RightToLeft.No;
-			size = new Size(66, 18);
-			_with30.Size = size;
+			this.optGMode1.Size = new Size(66, 18);
 			this.optGMode1.TabIndex = 19;
 			this.optGMode1.TabStop = true;
 			this.optGMode1.Text = "全表示";
@@ -656,13 +562,10 @@ namespace UnitLC {
 			this.Label5.BackColor = System.Drawing.SystemColors.Control;
 			this.Label5.Cursor = Cursors.Default;
 			this.Label5.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with31 = this.Label5;
-			point = new Point(385, 12);
-			_with31.Location = point;
+			this.Label5.Location = new Point(385, 12);
 			this.Label5.Name = "Label5";
 			this.Label5.RightToLeft = RightToLeft.No;
-			size = new Size(73, 15);
-			_with31.Size = size;
+			this.Label5.Size = new Size(73, 15);
 			this.Label5.TabIndex = 34;
 			this.Label5.Text = "表示データ数";
 			this.Label5.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -672,13 +575,10 @@ namespace UnitLC {
 			this.btnClose.BackColor = System.Drawing.SystemColors.Control;
 			this.btnClose.Cursor = Cursors.Default;
 			this.btnClose.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with32 = this.btnClose;
-			point = new Point(719, 560);
-			_with32.Location = point;
+			this.btnClose.Location = new Point(719, 560);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.RightToLeft = RightToLeft.No;
-			size = new Size(92, 33);
-			_with32.Size = size;
+			this.btnClose.Size = new Size(92, 33);
 			this.btnClose.TabIndex = 49;
 			this.btnClose.Text = "終了";
 			this.btnClose.UseVisualStyleBackColor = false;
@@ -688,13 +588,10 @@ namespace UnitLC {
 			this.btnPrint.BackColor = System.Drawing.SystemColors.Control;
 			this.btnPrint.Cursor = Cursors.Default;
 			this.btnPrint.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with33 = this.btnPrint;
-			point = new Point(186, 560);
-			_with33.Location = point;
+			this.btnPrint.Location = new Point(186, 560);
 			this.btnPrint.Name = "btnPrint";
 			this.btnPrint.RightToLeft = RightToLeft.No;
-			size = new Size(92, 33);
-			_with33.Size = size;
+			this.btnPrint.Size = new Size(92, 33);
 			this.btnPrint.TabIndex = 48;
 			this.btnPrint.Text = "印刷";
 			this.btnPrint.UseVisualStyleBackColor = false;
@@ -704,13 +601,10 @@ namespace UnitLC {
 			this.btnSave.BackColor = System.Drawing.SystemColors.Control;
 			this.btnSave.Cursor = Cursors.Default;
 			this.btnSave.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with34 = this.btnSave;
-			point = new Point(442, 560);
-			_with34.Location = point;
+			this.btnSave.Location = new Point(442, 560);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.RightToLeft = RightToLeft.No;
-			size = new Size(92, 33);
-			_with34.Size = size;
+			this.btnSave.Size = new Size(92, 33);
 			this.btnSave.TabIndex = 47;
 			this.btnSave.Text = "保存";
 			this.btnSave.UseVisualStyleBackColor = false;
@@ -720,13 +614,10 @@ namespace UnitLC {
 			this.btnRead.BackColor = System.Drawing.SystemColors.Control;
 			this.btnRead.Cursor = Cursors.Default;
 			this.btnRead.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with35 = this.btnRead;
-			point = new Point(314, 560);
-			_with35.Location = point;
+			this.btnRead.Location = new Point(314, 560);
 			this.btnRead.Name = "btnRead";
 			this.btnRead.RightToLeft = RightToLeft.No;
-			size = new Size(92, 33);
-			_with35.Size = size;
+			this.btnRead.Size = new Size(92, 33);
 			this.btnRead.TabIndex = 46;
 			this.btnRead.Text = "読込み";
 			this.btnRead.UseVisualStyleBackColor = false;
@@ -736,23 +627,17 @@ namespace UnitLC {
 			this.btnDisp.BackColor = System.Drawing.SystemColors.Control;
 			this.btnDisp.Cursor = Cursors.Default;
 			this.btnDisp.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with36 = this.btnDisp;
-			point = new Point(142, 19);
-			_with36.Location = point;
+			this.btnDisp.Location = new Point(142, 19);
 			this.btnDisp.Name = "btnDisp";
 			this.btnDisp.RightToLeft = RightToLeft.No;
-			size = new Size(112, 33);
-			_with36.Size = size;
+			this.btnDisp.Size = new Size(112, 33);
 			this.btnDisp.TabIndex = 50;
 			this.btnDisp.Text = "データ表示";
 			this.btnDisp.UseVisualStyleBackColor = false;
 			this.OpenFileDialog1.FileName = "OpenFileDialog1";
-			size = new Size(0, 0);
-			this.PrintPreviewDialog1.AutoScrollMargin = size;
-			size = new Size(0, 0);
-			this.PrintPreviewDialog1.AutoScrollMinSize = size;
-			size = new Size(400, 300);
-			this.PrintPreviewDialog1.ClientSize = size;
+			this.PrintPreviewDialog1.AutoScrollMargin = new Size(0, 0);
+			this.PrintPreviewDialog1.AutoScrollMinSize = new Size(0, 0);
+			this.PrintPreviewDialog1.ClientSize = new Size(400, 300);
 			this.PrintPreviewDialog1.Enabled = true;
 			this.PrintPreviewDialog1.Icon = (System.Drawing.Icon)resources.GetObject("PrintPreviewDialog1.Icon");
 			this.PrintPreviewDialog1.Name = "PrintPreviewDialog1";
@@ -760,71 +645,53 @@ namespace UnitLC {
 			//
 			// lblYTitle
 			//
-			var _with37 = this.lblYTitle;
-			point = new Point(8, 12);
-			_with37.Location = point;
+			this.lblYTitle.Location = new Point(8, 12);
 			this.lblYTitle.Name = "lblYTitle";
-			size = new Size(52, 20);
-			_with37.Size = size;
+			this.lblYTitle.Size = new Size(52, 20);
 			this.lblYTitle.TabIndex = 53;
 			this.lblYTitle.Text = "μひずみ";
 			this.lblYTitle.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
 			// lblDataFirst
 			//
-			var _with38 = this.lblDataFirst;
-			point = new Point(90, 374);
-			_with38.Location = point;
+			this.lblDataFirst.Location = new Point(90, 374);
 			this.lblDataFirst.Name = "lblDataFirst";
-			size = new Size(80, 30);
-			_with38.Size = size;
+			this.lblDataFirst.Size = new Size(80, 30);
 			this.lblDataFirst.TabIndex = 52;
 			this.lblDataFirst.Text = "0";
 			//
 			// lblTMCursor
 			//
-			var _with39 = this.lblTMCursor;
-			point = new Point(603, 353);
-			_with39.Location = point;
+			this.lblTMCursor.Location = new Point(603, 353);
 			this.lblTMCursor.Name = "lblTMCursor";
-			size = new Size(86, 21);
-			_with39.Size = size;
+			this.lblTMCursor.Size = new Size(86, 21);
 			this.lblTMCursor.TabIndex = 57;
 			this.lblTMCursor.Text = "[ カーソル位置 ]";
 			this.lblTMCursor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			//
 			// lblDataCursor
 			//
-			var _with40 = this.lblDataCursor;
-			point = new Point(603, 374);
-			_with40.Location = point;
+			this.lblDataCursor.Location = new Point(603, 374);
 			this.lblDataCursor.Name = "lblDataCursor";
-			size = new Size(86, 30);
-			_with40.Size = size;
+			this.lblDataCursor.Size = new Size(86, 30);
 			this.lblDataCursor.TabIndex = 56;
 			this.lblDataCursor.Text = "0\r\n0";
 			this.lblDataCursor.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			//
 			// lblTMMark1
 			//
-			var _with41 = this.lblTMMark1;
-			point = new Point(64, 372);
-			_with41.Location = point;
+			this.lblTMMark1.Location = new Point(64, 372);
 			this.lblTMMark1.Name = "lblTMMark1";
-			size = new Size(25, 21);
-			_with41.Size = size;
+			this.lblTMMark1.Size = new Size(25, 21);
 			this.lblTMMark1.TabIndex = 55;
 			this.lblTMMark1.Text = "<< ";
 			this.lblTMMark1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
 			// lblDataLast
 			//
-			var _with42 = this.lblDataLast;
-			point = new Point(465, 374);
-			_with42.Location = point;
+			this.lblDataLast.Location = new Point(465, 374);
 			this.lblDataLast.Name = "lblDataLast";
-			size = new Size(80, 30);
-			_with42.Size = size;
+			this.lblDataLast.Size = new Size(80, 30);
 			this.lblDataLast.TabIndex = 54;
 			this.lblDataLast.Text = "0";
 			this.lblDataLast.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -833,12 +700,9 @@ namespace UnitLC {
 			//
 			this.GroupBox2.Controls.Add(this.optDispmode2);
 			this.GroupBox2.Controls.Add(this.optDispmode1);
-			var _with43 = this.GroupBox2;
-			point = new Point(619, 487);
-			_with43.Location = point;
+			this.GroupBox2.Location = new Point(619, 487);
 			this.GroupBox2.Name = "GroupBox2";
-			size = new Size(216, 63);
-			_with43.Size = size;
+			this.GroupBox2.Size = new Size(216, 63);
 			this.GroupBox2.TabIndex = 58;
 			this.GroupBox2.TabStop = false;
 			this.GroupBox2.Text = "X軸表示";
@@ -847,12 +711,9 @@ namespace UnitLC {
 			//
 			this.optDispmode2.AutoSize = true;
 			this.optDispmode2.Checked = true;
-			var _with44 = this.optDispmode2;
-			point = new Point(14, 39);
-			_with44.Location = point;
+			this.optDispmode2.Location = new Point(14, 39);
 			this.optDispmode2.Name = "optDispmode2";
-			size = new Size(167, 16);
-			_with44.Size = size;
+			this.optDispmode2.Size = new Size(167, 16);
 			this.optDispmode2.TabIndex = 1;
 			this.optDispmode2.TabStop = true;
 			this.optDispmode2.Text = "測定経過時間　(D.hh:mm:ss)";
@@ -861,12 +722,9 @@ namespace UnitLC {
 			// optDispmode1
 			//
 			this.optDispmode1.AutoSize = true;
-			var _with45 = this.optDispmode1;
-			point = new Point(14, 17);
-			_with45.Location = point;
+			this.optDispmode1.Location = new Point(14, 17);
 			this.optDispmode1.Name = "optDispmode1";
-			size = new Size(191, 16);
-			_with45.Size = size;
+			this.optDispmode1.Size = new Size(191, 16);
 			this.optDispmode1.TabIndex = 0;
 			this.optDispmode1.Text = "測定時刻　(yy/MM/dd hh:mm:ss)";
 			this.optDispmode1.UseVisualStyleBackColor = true;
@@ -886,22 +744,16 @@ namespace UnitLC {
 			this.PanelChart.Controls.Add(this.lblYTitle);
 			this.PanelChart.Controls.Add(this.lblStartDateTime);
 			this.PanelChart.Controls.Add(this.Chart1);
-			var _with46 = this.PanelChart;
-			point = new Point(122, 65);
-			_with46.Location = point;
+			this.PanelChart.Location = new Point(122, 65);
 			this.PanelChart.Name = "PanelChart";
-			size = new Size(713, 411);
-			_with46.Size = size;
+			this.PanelChart.Size = new Size(713, 411);
 			this.PanelChart.TabIndex = 59;
 			//
 			// lblPastTM
 			//
-			var _with47 = this.lblPastTM;
-			point = new Point(545, 12);
-			_with47.Location = point;
+			this.lblPastTM.Location = new Point(545, 12);
 			this.lblPastTM.Name = "lblPastTM";
-			size = new Size(95, 20);
-			_with47.Size = size;
+			this.lblPastTM.Size = new Size(95, 20);
 			this.lblPastTM.TabIndex = 62;
 			this.lblPastTM.Text = "D.hh.mm.ss.mm";
 			this.lblPastTM.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -909,47 +761,35 @@ namespace UnitLC {
 			// lblTrgMsg
 			//
 			this.lblTrgMsg.AutoSize = true;
-			var _with48 = this.lblTrgMsg;
-			point = new Point(470, 16);
-			_with48.Location = point;
+			this.lblTrgMsg.Location = new Point(470, 16);
 			this.lblTrgMsg.Name = "lblTrgMsg";
-			size = new Size(69, 12);
-			_with48.Size = size;
+			this.lblTrgMsg.Size = new Size(69, 12);
 			this.lblTrgMsg.TabIndex = 63;
 			this.lblTrgMsg.Text = "トリガ待ち・・・";
 			//
 			// lblTMMark2
 			//
-			var _with49 = this.lblTMMark2;
-			point = new Point(545, 372);
-			_with49.Location = point;
+			this.lblTMMark2.Location = new Point(545, 372);
 			this.lblTMMark2.Name = "lblTMMark2";
-			size = new Size(25, 21);
-			_with49.Size = size;
+			this.lblTMMark2.Size = new Size(25, 21);
 			this.lblTMMark2.TabIndex = 60;
 			this.lblTMMark2.Text = " >>";
 			this.lblTMMark2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// lblXTitle
 			//
-			var _with50 = this.lblXTitle;
-			point = new Point(197, 377);
-			_with50.Location = point;
+			this.lblXTitle.Location = new Point(197, 377);
 			this.lblXTitle.Name = "lblXTitle";
-			size = new Size(248, 20);
-			_with50.Size = size;
+			this.lblXTitle.Size = new Size(248, 20);
 			this.lblXTitle.TabIndex = 4;
 			this.lblXTitle.Text = "開始時刻：2013/05/17 15:25:45";
 			this.lblXTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			//
 			// lblStartDateTime
 			//
-			var _with51 = this.lblStartDateTime;
-			point = new Point(64, 10);
-			_with51.Location = point;
+			this.lblStartDateTime.Location = new Point(64, 10);
 			this.lblStartDateTime.Name = "lblStartDateTime";
-			size = new Size(490, 22);
-			_with51.Size = size;
+			this.lblStartDateTime.Size = new Size(490, 22);
 			this.lblStartDateTime.TabIndex = 3;
 			this.lblStartDateTime.Text = "開始時刻：2013/05/17 15:25:45";
 			this.lblStartDateTime.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -957,11 +797,9 @@ namespace UnitLC {
 			// btnMeasure
 			//
 			this.btnMeasure.BackColor = System.Drawing.Color.LightGreen;
-			point = new Point(690, 19);
-			this.btnMeasure.Location = point;
+			this.btnMeasure.Location = new Point(690, 19);
 			this.btnMeasure.Name = "btnMeasure";
-			size = new Size(110, 31);
-			this.btnMeasure.Size = size;
+			this.btnMeasure.Size = new Size(110, 31);
 			this.btnMeasure.TabIndex = 60;
 			this.btnMeasure.Text = "測定開始";
 			this.btnMeasure.UseVisualStyleBackColor = false;
@@ -971,25 +809,20 @@ namespace UnitLC {
 			this.btnUnitSetting.BackColor = System.Drawing.SystemColors.Control;
 			this.btnUnitSetting.Cursor = Cursors.Default;
 			this.btnUnitSetting.ForeColor = System.Drawing.SystemColors.ControlText;
-			var _with52 = this.btnUnitSetting;
-			point = new Point(12, 528);
-			_with52.Location = point;
+			this.btnUnitSetting.Location = new Point(12, 528);
 			this.btnUnitSetting.Name = "btnUnitSetting";
 			this.btnUnitSetting.RightToLeft = RightToLeft.No;
-			size = new Size(112, 31);
-			_with52.Size = size;
+			this.btnUnitSetting.Size = new Size(112, 31);
 			this.btnUnitSetting.TabIndex = 61;
 			this.btnUnitSetting.Text = "単位設定";
 			this.btnUnitSetting.UseVisualStyleBackColor = false;
 			//
 			// frmMain
 			//
-			System.Drawing.SizeF autoScaleSize = new System.Drawing.SizeF(6f, 12f);
-			this.AutoScaleDimensions = autoScaleSize;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.AutoScroll = true;
-			size = new Size(844, 612);
-			this.ClientSize = size;
+			this.ClientSize = new Size(844, 612);
 			this.Controls.Add(this.btnUnitSetting);
 			this.Controls.Add(this.btnMeasure);
 			this.Controls.Add(this.PanelChart);
