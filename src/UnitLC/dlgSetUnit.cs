@@ -1050,25 +1050,25 @@ namespace UnitLC
 			{
 				this.mMeasUnitNo = 6;
 			}
-			byte b = 0;
+			byte i = 0;
 			do
 			{
-				this.mUnitSetData[(int)b] = data[(int)b];
-				b += 1;
+				this.mUnitSetData[i] = data[i];
+				i += 1;
 			}
-			while ((int)b <= 3);
+			while (i <= 3);
 		}
 
 		public void GetData(ref string MUnitName, ref UnitSetting[] data)
 		{
 			MUnitName = this.mMeasUnitName;
-			byte b = 0;
+			byte i = 0;
 			do
 			{
-				data[(int)b] = this.mUnitSetData[(int)b];
-				b += 1;
+				data[i] = this.mUnitSetData[i];
+				i += 1;
 			}
-			while ((int)b <= 3);
+			while (i <= 3);
 		}
 
 		private void OK_Button_Click(object sender, EventArgs e)
@@ -1099,9 +1099,7 @@ namespace UnitLC
 				this.optUintsBtn5,
 				this.optUintsBtn6
 			};
-			int num = 0;
-			int num2 = this.mOptUintButton.Length - 1;
-			for (int i = num; i <= num2; i++)
+			for (int i = 0; i <= this.mOptUintButton.Length - 1; i++)
 			{
 				if (i < this.gFixedUnitName.Count)
 				{
@@ -1175,8 +1173,8 @@ namespace UnitLC
 
 		private void SetUnitSetting()
 		{
-			this.mOptUintButton[(int)this.mMeasUnitNo].Checked = true;
-			if (this.mMeasUnitNo == (short)(this.gFixedUnitName.Count - 1))
+			this.mOptUintButton[this.mMeasUnitNo].Checked = true;
+			if (this.mMeasUnitNo == this.gFixedUnitName.Count - 1)
 			{
 				this.txtUnitName.Text = this.mMeasUnitName;
 			}
@@ -1184,75 +1182,74 @@ namespace UnitLC
 			{
 				this.txtUnitName.Text = this.mOrinalUnitName;
 			}
-			short num = 0;
+			short i = 0;
 			do
 			{
-				this.mtxtPower[(int)num].Text = this.mUnitSetData[(int)num].power.ToString();
-				short num2 = num;
-				if (num2 != 0)
+				this.mtxtPower[i].Text = this.mUnitSetData[i].power.ToString();
+				if (i != 0)
 				{
-					if (num2 != 1)
+					if (i != 1)
 					{
-						if (num2 != 2)
+						if (i != 2)
 						{
-							if (num2 == 3)
+							if (i == 3)
 							{
-								this.mOptPWUint3[(int)this.mUnitSetData[(int)num].powerflg].Checked = true;
+								this.mOptPWUint3[this.mUnitSetData[i].powerflg].Checked = true;
 							}
 						}
 						else
 						{
-							this.mOptPWUint2[(int)this.mUnitSetData[(int)num].powerflg].Checked = true;
+							this.mOptPWUint2[this.mUnitSetData[i].powerflg].Checked = true;
 						}
 					}
 					else
 					{
-						this.mOptPWUint1[(int)this.mUnitSetData[(int)num].powerflg].Checked = true;
+						this.mOptPWUint1[this.mUnitSetData[i].powerflg].Checked = true;
 					}
 				}
 				else
 				{
-					this.mOptPWUint0[(int)this.mUnitSetData[(int)num].powerflg].Checked = true;
+					this.mOptPWUint0[this.mUnitSetData[i].powerflg].Checked = true;
 				}
-				this.mtxtCapacity[(int)num].Text = this.mUnitSetData[(int)num].capacity.ToString();
-				num += 1;
+				this.mtxtCapacity[i].Text = this.mUnitSetData[i].capacity.ToString();
+				i += 1;
 			}
-			while ((int)num <= 3);
+			while (i <= 3);
 		}
 
 		private void EnableUnitSet()
 		{
-			string text = this.mOptUintButton[(int)this.mMeasUnitNo].Text;
-			if (this.mMeasUnitNo == (short)(this.gFixedUnitName.Count - 1))
+			string unitName = this.mOptUintButton[this.mMeasUnitNo].Text;
+			if (this.mMeasUnitNo == this.gFixedUnitName.Count - 1)
 			{
-				text = this.txtUnitName.Text;
+				unitName = this.txtUnitName.Text;
 			}
-			byte b = 0;
+			byte i = 0;
 			do
 			{
-				this.mlblSign[(int)b].Text = text;
+				this.mlblSign[i].Text = unitName;
 				if (this.mMeasUnitNo == 0)
 				{
-					this.mIDFrame[(int)b].Enabled = false;
+					this.mIDFrame[i].Enabled = false;
 				}
-				else if (this.mUnitSetData[(int)b].measflg)
+				else if (this.mUnitSetData[i].measflg)
 				{
-					this.mIDFrame[(int)b].Enabled = true;
+					this.mIDFrame[i].Enabled = true;
 				}
 				else
 				{
-					this.mIDFrame[(int)b].Enabled = false;
+					this.mIDFrame[i].Enabled = false;
 				}
-				b += 1;
+				i += 1;
 			}
-			while ((int)b <= 3);
+			while (i <= 3);
 		}
 
 		private bool CheckInputSetting()
 		{
-			bool flag = false;
-			string text = "";
-			float num = 0f;
+			bool retBool = false;
+			string strCapacity = "";
+			float powerMult = 0f;
 			if (this.mOptUintButton[this.gFixedUnitName.Count - 1].Checked)
 			{
 				int byteCount;
@@ -1261,7 +1258,7 @@ namespace UnitLC
 					byteCount = System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(this.txtUnitName.Text);
 					if (byteCount > 0 & byteCount <= 8)
 					{
-						flag = true;
+						retBool = true;
 					}
 				}
 				catch (Exception ex)
@@ -1272,80 +1269,79 @@ namespace UnitLC
 			}
 			else
 			{
-				flag = true;
+				retBool = true;
 			}
-			if (!flag)
+			if (!retBool)
 			{
 				mdlData.DispErrorMessage("単位の入力に誤りがあります");
 			}
 			else if (!this.mOptUintButton[0].Checked)
 			{
-				byte b = 0;
+				byte i = 0;
 				do
 				{
-					if (this.mUnitSetData[(int)b].measflg)
+					if (this.mUnitSetData[i].measflg)
 					{
 						try
 						{
-							text = this.mtxtCapacity[(int)b].Text;
-							if (text.Length >= 10)
+							strCapacity = this.mtxtCapacity[i].Text;
+							if (strCapacity.Length >= 10)
 							{
-								flag = false;
+								retBool = false;
 							}
-							Conversions.ToSingle(text); // 数値でないときは誤り
+							Conversions.ToSingle(strCapacity); // 数値でないときは誤り
 						}
 						catch (Exception ex3)
 						{
 							ProjectData.SetProjectError(ex3);
-							flag = false;
+							retBool = false;
 							ProjectData.ClearProjectError();
 						}
-						if (flag)
+						if (retBool)
 						{
-							num = 1f;
-							short num2 = (short)b;
-							switch (num2)
+							powerMult = 1f;
+							switch (i)
 							{
 							case 0:
 								if (this.mOptPWUint0[0].Checked)
 								{
-									num = 2000f;
+									powerMult = 2000f;
 								}
 								break;
 							case 1:
 								if (this.mOptPWUint1[0].Checked)
 								{
-									num = 2000f;
+									powerMult = 2000f;
 								}
 								break;
 							case 2:
 								if (this.mOptPWUint2[0].Checked)
 								{
-									num = 2000f;
+									powerMult = 2000f;
 								}
 								break;
 							case 3:
 								if (this.mOptPWUint3[0].Checked)
 								{
-									num = 2000f;
+									powerMult = 2000f;
 								}
 								break;
 							}
 							try
 							{
-								float num3 = Conversions.ToSingle(this.mtxtPower[(int)b].Text) * num;
-								if (num3 > 8000f | num3 < -8000f | num3 == 0f)
+								float power = Conversions.ToSingle(this.mtxtPower[i].Text) * powerMult;
+								if (power > mdlData.DEFDATMAX1 | power < mdlData.DEFDATMIN1 | power == 0f)
 								{
-									flag = false;
+									retBool = false;
 								}
 							}
 							catch (Exception ex5)
 							{
 								ProjectData.SetProjectError(ex5);
-								flag = false;
+								retBool = false;
 								ProjectData.ClearProjectError();
 							}
-							if (!flag)
+							if (!retBool)
 							{
 								mdlData.DispErrorMessage(" 定格出力の入力に誤りがあります");
 								break;
@@ -1357,31 +1353,29 @@ namespace UnitLC
 							break;
 						}
 					}
-					b += 1;
+					i += 1;
 				}
-				while ((int)b <= 3);
+				while (i <= 3);
 			}
-			return flag;
+			return retBool;
 		}
 
 		private void GetUnitSetting()
 		{
-			int num = this.gFixedUnitName.Count - 1;
-			int num2 = 0;
+			int maxNo = this.gFixedUnitName.Count - 1;
+			int unitNo = 0;
 			while (true)
 			{
-				int num3 = num2;
-				int num4 = num;
-				if (num3 > num4)
+				if (unitNo > maxNo)
 				{
 					break;
 				}
-				if (this.mOptUintButton[num2].Checked)
+				if (this.mOptUintButton[unitNo].Checked)
 				{
-					this.mMeasUnitNo = (short)num2;
-					if (num2 < this.gFixedUnitName.Count - 1)
+					this.mMeasUnitNo = (short)unitNo;
+					if (unitNo < this.gFixedUnitName.Count - 1)
 					{
-						this.mMeasUnitName = this.mOptUintButton[num2].Text;
+						this.mMeasUnitName = this.mOptUintButton[unitNo].Text;
 						break;
 					}
 					this.mMeasUnitName = this.txtUnitName.Text;
@@ -1389,14 +1383,13 @@ namespace UnitLC
 				}
 				else
 				{
-					num2++;
+					unitNo++;
 				}
 			}
 			this.mOrinalUnitName = "";
 			try
 			{
-				bool flag = this.txtUnitName.Text.Length > 0;
-				if (flag)
+				if (this.txtUnitName.Text.Length > 0)
 				{
 					this.mOrinalUnitName = this.txtUnitName.Text;
 				}
@@ -1406,91 +1399,88 @@ namespace UnitLC
 				ProjectData.SetProjectError(ex);
 				ProjectData.ClearProjectError();
 			}
-			short num5 = 0;
-			byte b = 0;
+			byte powerflg = 0;
+			byte i = 0;
 			do
 			{
 				// 確認していない入力（μひずみ、未使用のユニット）が数値でないときは元の値のまま
 				try
 				{
-					this.mUnitSetData[(int)b].power = Conversions.ToSingle(this.mtxtPower[(int)b].Text);
+					this.mUnitSetData[i].power = Conversions.ToSingle(this.mtxtPower[i].Text);
 				}
 				catch (Exception ex2)
 				{
 					ProjectData.SetProjectError(ex2);
 					ProjectData.ClearProjectError();
 				}
-				short num6 = (short)b;
-				switch (num6)
+				switch (i)
 				{
 				case 0:
 					if (this.mOptPWUint0[0].Checked)
 					{
-						num5 = 0;
+						powerflg = 0;
 					}
 					else
 					{
-						num5 = 1;
+						powerflg = 1;
 					}
 					break;
 				case 1:
 					if (this.mOptPWUint1[0].Checked)
 					{
-						num5 = 0;
+						powerflg = 0;
 					}
 					else
 					{
-						num5 = 1;
+						powerflg = 1;
 					}
 					break;
 				case 2:
 					if (this.mOptPWUint2[0].Checked)
 					{
-						num5 = 0;
+						powerflg = 0;
 					}
 					else
 					{
-						num5 = 1;
+						powerflg = 1;
 					}
 					break;
 				case 3:
 					if (this.mOptPWUint3[0].Checked)
 					{
-						num5 = 0;
+						powerflg = 0;
 					}
 					else
 					{
-						num5 = 1;
+						powerflg = 1;
 					}
 					break;
 				}
-				this.mUnitSetData[(int)b].powerflg = (byte)num5;
+				this.mUnitSetData[i].powerflg = powerflg;
 				try
 				{
-					this.mUnitSetData[(int)b].capacity = Conversions.ToSingle(this.mtxtCapacity[(int)b].Text);
+					this.mUnitSetData[i].capacity = Conversions.ToSingle(this.mtxtCapacity[i].Text);
 				}
 				catch (Exception ex3)
 				{
 					ProjectData.SetProjectError(ex3);
 					ProjectData.ClearProjectError();
 				}
-				b += 1;
+				i += 1;
 			}
-			while ((int)b <= 3);
+			while (i <= 3);
 		}
 
 		private void optUintsBtn_CheckedChanged(object sender, EventArgs e)
 		{
-			int num = 0;
-			byte b = (byte)(this.mOptUintButton.Length - 1);
-			byte b2 = (byte)num;
-			while ((uint)b2 <= (uint)b)
+			byte maxNo = (byte)(this.mOptUintButton.Length - 1);
+			byte i = 0;
+			while (i <= maxNo)
 			{
-				bool @checked = this.mOptUintButton[(int)b2].Checked;
-				if (@checked)
+				if (this.mOptUintButton[i].Checked)
 				{
-					this.mMeasUnitNo = b2;
-					if (b2 == this.mOptUintButton.Length - 1)
+					this.mMeasUnitNo = i;
+					if (i == this.mOptUintButton.Length - 1)
 					{
 						this.txtUnitName.Enabled = true;
 					}
@@ -1499,7 +1489,7 @@ namespace UnitLC
 						this.txtUnitName.Enabled = false;
 					}
 				}
-				b2 += 1;
+				i += 1;
 			}
 			this.EnableUnitSet();
 		}
@@ -1508,13 +1498,13 @@ namespace UnitLC
 		{
 			if (this.mLoadflg)
 			{
-				byte b = 0;
+				byte i = 0;
 				do
 				{
-					this.mlblSign[(int)b].Text = this.txtUnitName.Text;
-					b += 1;
+					this.mlblSign[i].Text = this.txtUnitName.Text;
+					i += 1;
 				}
-				while ((int)b <= 3);
+				while (i <= 3);
 			}
 		}
 	}
