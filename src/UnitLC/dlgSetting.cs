@@ -1399,7 +1399,7 @@ namespace UnitLC
                         tempV1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToSingle(this.txtTrgData1.Text);
                         if (this.mTrgChkbox[0].Checked == true)
                         {
-                            if (tempV0 <= 8000f)
+                            if (tempV0 <= mdlData.DEFDATMAX1)
                             {
                                 retBool = true;
                             }
@@ -1414,7 +1414,7 @@ namespace UnitLC
                             retBool = false;
                             if (this.mTrgChkbox[1].Checked == true)
                             {
-                                if (tempV1 >= -8000f)
+                                if (tempV1 >= mdlData.DEFDATMIN1)
                                 {
                                     retBool = true;
                                 }
@@ -1432,7 +1432,7 @@ namespace UnitLC
                                     d1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.txtTrgDatnum0.Text);
                                     d2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.txtTrgDatnum1.Text);
 
-                                    if (((d1 >= 0 & d2 >= 1) && checked(d1 + d2) <= 1000000))
+                                    if (((d1 >= 0 & d2 >= 1) && checked(d1 + d2) <= mdlData.DATBUFMAX))
                                     {
                                         retBool = true;
                                     }

@@ -65,8 +65,8 @@ namespace UnitLC
 			float w = 0;
 			bool mflg = false;
 			
-			ymax = 8000;
-			ymin = - 8000;
+			ymax = mdlData.DEFDATMAX1;
+			ymin = mdlData.DEFDATMIN1;
 			
 			// 測定units絶対値の最大をymaxにし、-ymaxを yminとする
 			for (short i=0; i <= 3; i++) {
