@@ -9,7 +9,7 @@ namespace UnitLC
 	{
 		//単位、定格出力、定格容量
 		private string mUnitName;
-		public string SetUnitName()
+		public string GetUnitName()
 		{
 			return mUnitName;
 		}

@@ -1508,7 +1508,7 @@ namespace UnitLC {
 			mdlData.gSetData.trgSet.trgVmax = Conversions.ToSingle(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgVMax", Conversions.ToString(100)));
 			mdlData.gSetData.trgSet.trgVmin = Conversions.ToSingle(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgVMin", Conversions.ToString(-100)));
 			mdlData.gSetData.trgSet.trgDnum1 = Conversions.ToInteger(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgDnum1", Conversions.ToString(0)));
-			mdlData.gSetData.trgSet.trgDnum2 = Conversions.ToInteger(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgDnum2", Conversions.ToString(1000000)));
+			mdlData.gSetData.trgSet.trgDnum2 = Conversions.ToInteger(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgDnum2", Conversions.ToString(mdlData.DATBUFMAX)));
 			mdlData.gSetData.trgSet.trgUnitID = checked((byte)Conversions.ToShort(Interaction.GetSetting("UinitLC", "MeasInfo", "TrgUnitID", Conversions.ToString(0))));
 			mdlData.gSetData.measUnitName = Interaction.GetSetting("UinitLC", "MeasInfo", "SingName", "μひずみ");
 			mdlData.gSetData.unitset[0].power = Conversions.ToSingle(Interaction.GetSetting("UinitLC", "MeasInfo", "Power0", Conversions.ToString(100)));
@@ -1688,7 +1688,7 @@ namespace UnitLC {
 			DispMeasureButton();
 			optDV1.Checked = true;
 			optDV2.Checked = false;
-			mdlData.gDispDataValueflg = (byte)0;
+			mdlData.gDispDataValueflg = 0;
 			InitMeasGraph();
 			mdlData.ClearTrgWaitMessage(false);
 		}
@@ -1704,7 +1704,7 @@ namespace UnitLC {
 					mDispDataDlg.Close();
 					mDispDataDlg.Dispose();
 				}
-				mdlData.gDlgDispDataflg = (byte)0;
+				mdlData.gDlgDispDataflg = 0;
 			} catch (Exception ex) {
 			}
 		}
@@ -1740,9 +1740,9 @@ namespace UnitLC {
 		public void SetXAxisTitle(byte flg)
 		{
 			if (flg == 0) {
-				lblXTitle.Text = "測定時刻(年/月/日 hh:mm:ss)";
+				lblXTitle.Text = mdlMyChart.XTITLE1;
 			} else {
-				lblXTitle.Text = "測定経過時間(D.hh:mm:ss)";
+				lblXTitle.Text = mdlMyChart.XTITLE2;
             }
         }
         #endregion
@@ -1879,11 +1879,11 @@ namespace UnitLC {
 				if ((mdlData.gDlgDispDataflg == 0)) {
 					UnitLC.My.MyProject.Forms.dlgMessage.Show(this);
 					mDispDataDlg = new dlgDispData();
-					mdlData.gDlgDispDataflg = (byte)2;
+					mdlData.gDlgDispDataflg = 2;
 					Timer3.Interval = 10;
 					Timer3.Enabled = true;
 				} else if ((mdlData.gDlgDispDataflg == 1)) {
-					mdlData.gDlgDispDataflg = (byte)2;
+					mdlData.gDlgDispDataflg = 2;
 					mDispDataDlg.Show();
 					mDispDataDlg.SetInitDispData();
 				}
@@ -1900,7 +1900,7 @@ namespace UnitLC {
 				measDatnum = mdlData.gMeasMainData.trgSet.trgDnum1 + mdlData.gMeasMainData.trgSet.trgDnum2;
 			} else {
 				mdlData.gMeasMainData.trgSet.trgflg = false;
-				measDatnum = 1000000;
+				measDatnum = mdlData.DATBUFMAX;
 			}
 			return measDatnum;
 		}
@@ -1951,7 +1951,7 @@ namespace UnitLC {
 						}
 					}
 					mdlData.gUnitinfoErrflg = false;
-					mdlData.gDlgDispDataflg = (byte)1;
+					mdlData.gDlgDispDataflg = 1;
 					mDispDataDlg.Hide();
 					//数値のみ
 					try {
@@ -2004,8 +2004,8 @@ namespace UnitLC {
 						}
 						if ((bSampling)) {
                             Timer2.Enabled = true;
-							Timer2.Interval = 300;
-							Timer1.Interval = 500;
+							Timer2.Interval = mdlData.TSUTIMER;
+							Timer1.Interval = mdlData.GRTIMER;
 							Timer1.Enabled = true;
 							Timer4.Interval = 1000;
 							Timer4.Enabled = true;
@@ -2387,7 +2387,6 @@ namespace UnitLC {
 		/// <remarks></remarks>
 		private void PrintPreviewData(System.Drawing.Printing.PrintDocument objDoc, PrintPreviewDialog objPreview)
 		{
-			System.Drawing.Image img;
 			System.Windows.Forms.ToolStripButton toolButton;
 			try {
 				objDoc.DefaultPageSettings.Landscape = true;
@@ -2396,7 +2395,6 @@ namespace UnitLC {
 				mdlPrint.mPrPaperH = (float)(objDoc.DefaultPageSettings.PaperSize.Width * 0.254d);
 				mdlPrint.mPrPaperW = (float)(objDoc.DefaultPageSettings.PaperSize.Height * 0.254d);
 				if ((toolbar != null)) {
-					img = toolbar.Items[0].Image;
 					toolButton = new ToolStripButton();
 					toolButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
 					toolButton.Image = toolbar.Items[0].Image;
@@ -2511,21 +2509,21 @@ namespace UnitLC {
 					BinaryReader br = new BinaryReader(fs);
 					//①
 					fver = br.ReadString();
-					if (fver.Substring(0, 3).CompareTo("Ver") != 0) {
+					if (fver.Substring(0, 3).CompareTo(mdlData.MYVERSTR) != 0) {
 						//このアプリケーションの取込データではない
 						br.Close();
 						fs.Close();
 						retcd = 2;
 						return retcd;
 					}
-					fver = fver.Replace("Ver", "");
+					fver = fver.Replace(mdlData.MYVERSTR, "");
 					if ((fver.CompareTo(mdlData.gMyVersion) != 0)) {
 						//古い形式
 						if ((fver.CompareTo("1.0.0.0") == 0)) {
 							mdlData.gUnitinfoErrflg = true;
 							if ((mdlData.gUnitinfoErrflg)) {
 								if (UnitLC.My.MyProject.Forms.dlgUnitInput.ShowDialog() == DialogResult.OK) {
-									mdlData.gMeasMainData.measUnitName = UnitLC.My.MyProject.Forms.dlgUnitInput.SetUnitName();
+									mdlData.gMeasMainData.measUnitName = UnitLC.My.MyProject.Forms.dlgUnitInput.GetUnitName();
 								} else {
 									retcd = 99;
 									br.Close();
@@ -2637,7 +2635,7 @@ namespace UnitLC {
 			OpenFileDialog1.RestoreDirectory = true;
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK) {
 				mdlData.DeleteTempfile();
-				mdlData.gDlgDispDataflg = (byte)1;
+				mdlData.gDlgDispDataflg = 1;
 				mDispDataDlg.Hide();
 				InitMeasGraph();
 				mBtnGraphX[0].PerformClick();
@@ -2997,9 +2995,9 @@ namespace UnitLC {
 		private void DispXAxisTitle()
 		{
 			if ((optDispmode1.Checked)) {
-				mdlMyChart.grXAxisflg = (byte)0;
+				mdlMyChart.grXAxisflg = 0;
 			} else {
-				mdlMyChart.grXAxisflg = (byte)1;
+				mdlMyChart.grXAxisflg = 1;
 			}
 			SetXAxisTitle(mdlMyChart.grXAxisflg);
 		}
@@ -3168,9 +3166,9 @@ namespace UnitLC {
 		private void BtnDV_CheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if ((optDV1.Checked)) {
-					mdlData.gDispDataValueflg = (byte)0;
+					mdlData.gDispDataValueflg = 0;
 				} else {
-					mdlData.gDispDataValueflg = (byte)1;
+					mdlData.gDispDataValueflg = 1;
 				}
 
 				DispMeadDataValue();

@@ -406,7 +406,6 @@ namespace UnitLC
             double iDataV = 0;
             short Err;
             short i;
-            double meanValue;
             int j;
             double total;
 
