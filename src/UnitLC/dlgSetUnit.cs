@@ -36,7 +36,7 @@ namespace UnitLC
 		private UnitSetting[] mUnitSetData;
 		private short mMeasUnitNo;
 		private string mMeasUnitName;
-		private string mOrinalUnitName;
+		private string mOriginalUnitName;
 		private bool mLoadflg;
 
 		public dlgSetUnit()
@@ -1159,12 +1159,12 @@ namespace UnitLC
 
 		private void dlgSetUnit_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			Interaction.SaveSetting("UinitLC", "MeasInfo", "OrgUnitName", this.mOrinalUnitName);
+			Interaction.SaveSetting("UinitLC", "MeasInfo", "OrgUnitName", this.mOriginalUnitName);
 		}
 
 		private void dlgSetUnit_Load(object sender, EventArgs e)
 		{
-			this.mOrinalUnitName = Interaction.GetSetting("UinitLC", "MeasInfo", "OrgUnitName", "");
+			this.mOriginalUnitName = Interaction.GetSetting("UinitLC", "MeasInfo", "OrgUnitName", "");
 			this.SetFrmCtrlArray();
 			this.SetUnitSetting();
 			this.EnableUnitSet();
@@ -1180,7 +1180,7 @@ namespace UnitLC
 			}
 			else
 			{
-				this.txtUnitName.Text = this.mOrinalUnitName;
+				this.txtUnitName.Text = this.mOriginalUnitName;
 			}
 			short i = 0;
 			do
@@ -1386,12 +1386,12 @@ namespace UnitLC
 					unitNo++;
 				}
 			}
-			this.mOrinalUnitName = "";
+			this.mOriginalUnitName = "";
 			try
 			{
 				if (this.txtUnitName.Text.Length > 0)
 				{
-					this.mOrinalUnitName = this.txtUnitName.Text;
+					this.mOriginalUnitName = this.txtUnitName.Text;
 				}
 			}
 			catch (Exception ex)

@@ -19,13 +19,13 @@ namespace UnitLC
 			bool IsUnitNameOK;
 			IsUnitNameOK = false;
 
-			int ByteLenth;
-			ByteLenth = 0;
+			int ByteLength;
+			ByteLength = 0;
 
 			try
 			{
-				ByteLenth = System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(TextBox1.Text);
-				if (ByteLenth > 0 & ByteLenth <= 8)
+				ByteLength = System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(TextBox1.Text);
+				if (ByteLength > 0 & ByteLength <= 8)
 				{
 					mUnitName = TextBox1.Text;
 					IsUnitNameOK = true;

@@ -1774,7 +1774,7 @@ namespace UnitLC {
 				d.SetData(mdlData.gSetData);
 				if ((d.ShowDialog() == DialogResult.OK)) {
 					d.GetData(ref mdlData.gSetData);
-					mdlMyChart.SetGrpahLegendText();
+					mdlMyChart.SetGraphLegendText();
 				}
 				d.Dispose();
 			}
@@ -1869,7 +1869,7 @@ namespace UnitLC {
 					if ((mdlData.gMeasMainData.DataCounter < mdlMyChart.grXCurPos + 1)) {
 						mdlMyChart.grXCurPos = mdlData.gMeasMainData.DataCounter - 1;
 						mdlMyChart.SetXCursorPosition(Convert.ToInt32((mdlMyChart.grXCurPos + 1)));
-						DispMeadDataValue();
+						DispMeasDataValue();
 						lblDataCursor.Text = mdlData.GetPastMeasTMStr(Convert.ToInt32((mdlMyChart.grXCurPos + 1)));
 					}
 				} else if ((mdlMyChart.grXCurPos < 1)) {
@@ -2128,7 +2128,7 @@ namespace UnitLC {
 				nm = mdlData.GetMeasDatnumMax();
 				if ((nm > mdlData.gMeasMainData.DataCounter)) {
 					mdlData.gMeasMainData.DataCounter = nm;
-					DispMeadDataValue();
+					DispMeasDataValue();
 					DrawChartMeasdata();
 					if ((mdlData.gMeasMainData.DataCounter >= mdlData.gMeasDatnum)) {
 						ret = 1;
@@ -2644,7 +2644,7 @@ namespace UnitLC {
 					return;
 				}
 
-				mdlMyChart.SetGrpahLegendText();
+				mdlMyChart.SetGraphLegendText();
 				lblYTitle.Text = mdlData.gMeasMainData.measUnitName;
 				if ((retcd == 0)) {
 					//ファイル読み込みを成功
@@ -3071,7 +3071,7 @@ namespace UnitLC {
 							} catch (Exception ex) {
 							}
 						}
-						DispMeadDataValue();
+						DispMeasDataValue();
 					} else {
 						ClearDispTimetext();
 					}
@@ -3139,7 +3139,7 @@ namespace UnitLC {
 		/// 显示测量值的区别
 		/// </summary>
 		/// <remarks></remarks>
-		public void DispMeadDataValue()
+		public void DispMeasDataValue()
 		{
 			//数値表示
 			//Current oder Cursor
@@ -3171,7 +3171,7 @@ namespace UnitLC {
 					mdlData.gDispDataValueflg = 1;
 				}
 
-				DispMeadDataValue();
+				DispMeasDataValue();
 	}
 		#endregion
 		#region データ表示ダイアログの表示とファイルデータの分割描画
@@ -3199,7 +3199,7 @@ namespace UnitLC {
 						int CurPos = mdlMyChart.grSettingXMin + (mdlMyChart.grSettingXMax - mdlMyChart.grSettingXMin) / 2;
 						mdlMyChart.SetXCursorPosition(CurPos);
 						DispCursorTM((int)(Math.Round(mdlMyChart.grXCurPos)));
-						DispMeadDataValue();
+						DispMeasDataValue();
 						UnitLC.My.MyProject.Forms.dlgMessage.Close();
 						return;
 					}

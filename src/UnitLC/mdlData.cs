@@ -517,7 +517,7 @@ namespace UnitLC
             double[] Data = new double[151];
             byte num;
             short Err;
-            byte[] OverFgl = new byte[151];
+            byte[] OverFlg = new byte[151];
 
             num = 128;
             Err = 0;
@@ -526,7 +526,7 @@ namespace UnitLC
             {
                 if (gMeasUnitData[i].msetting.measflg)
                 {
-                    Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFgl, ref num);
+                    Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFlg, ref num);
                     // エラー発生のとき
                     if (Err != 0)
                     {
@@ -585,7 +585,7 @@ namespace UnitLC
             byte num;
             byte maxnum = 0;
             short Err = 0;
-            byte[] OverFgl = new byte[151];
+            byte[] OverFlg = new byte[151];
             double dt;
             System.Collections.ArrayList[] vbuf = new System.Collections.ArrayList[UNITMAX];
             num = 128;
@@ -596,7 +596,7 @@ namespace UnitLC
                 vbuf[i].Clear();
                 if (gMeasUnitData[i].msetting.measflg)
                 {
-                    Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFgl, ref num);
+                    Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFlg, ref num);
                     if (Err == 0 && num > maxnum) maxnum = num;
                     if ((Err == 0) & num > 0)
                     {

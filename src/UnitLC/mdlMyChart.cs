@@ -51,7 +51,7 @@ namespace UnitLC
 		{
 			float G_ymax = 0, G_ymin = 0;
 			
-			CalicGraphMaxminValue(ref G_ymin, ref G_ymax);
+			CalcGraphMaxminValue(ref G_ymin, ref G_ymax);
 			
 			grAutoYrange[0] = G_ymin;
 			grAutoYrange[1] = G_ymax;
@@ -60,7 +60,7 @@ namespace UnitLC
 		}
 		
 		// 定格容量値からグラフ用のYyaxis最大～最小値を返す
-		public static void CalicGraphMaxminValue(ref float ymin, ref float ymax)
+		public static void CalcGraphMaxminValue(ref float ymin, ref float ymax)
 		{
 			float w = 0;
 			bool mflg = false;
@@ -113,63 +113,55 @@ namespace UnitLC
 		
 		// グラフを初期化
 		public static void InitGraphStyle()
-		{	
-			Chart chtmp = MyChart;
-			
+		{
 			// フォームのGraphオブジェクトを操作
-			chtmp.Name = "ChartArea1";
+			MyChart.Name = "ChartArea1";
 			
 			// グラフ背景色設定
-			chtmp.BackColor = Color.LightCyan;
+			MyChart.BackColor = Color.LightCyan;
 			// グラフエリアの背景色設定
-			chtmp.ChartAreas[0].BackColor = Color.White;
+			MyChart.ChartAreas[0].BackColor = Color.White;
 			
 			// データをクリア
-			chtmp.Series.Clear();
+			MyChart.Series.Clear();
 			for (byte i=0; i<=3; i++) {
-				chtmp.Series.Add(Conversions.ToString(i));
-				chtmp.Series[i].XValueType = ChartValueType.Int32;
-				chtmp.Series[i].ChartType = SeriesChartType.Line;
-				chtmp.Series[i].YValueType = ChartValueType.Single;
+				MyChart.Series.Add(Conversions.ToString(i));
+				MyChart.Series[i].XValueType = ChartValueType.Int32;
+				MyChart.Series[i].ChartType = SeriesChartType.Line;
+				MyChart.Series[i].YValueType = ChartValueType.Single;
 			}
 			
 			// 各系列の色を設定
-			chtmp.Series[0].Color = Color.Red;
-			chtmp.Series[1].Color = Color.Blue;
-			chtmp.Series[2].Color = Color.Magenta;
-			chtmp.Series[3].Color = Color.Green;
+			MyChart.Series[0].Color = Color.Red;
+			MyChart.Series[1].Color = Color.Blue;
+			MyChart.Series[2].Color = Color.Magenta;
+			MyChart.Series[3].Color = Color.Green;
 			
 			// タイトル
-			chtmp.Titles.Clear();
+			MyChart.Titles.Clear();
 
 			// カーソルタイプ設定
-			chtmp.ChartAreas[0].CursorX.LineColor = Color.Black;
+			MyChart.ChartAreas[0].CursorX.LineColor = Color.Black;
 
 			// 凡例
-			chtmp.Legends[0].Enabled = true;
-			chtmp.Legends[0].BackColor = Color.LightCyan;
-			
-			chtmp = null;
+			MyChart.Legends[0].Enabled = true;
+			MyChart.Legends[0].BackColor = Color.LightCyan;
 		}
 		
 		// グラフをクリア
 		public static void ClearChartGraph()
 		{
-			
-			Chart gchart = MyChart;
-			
 			// データをクリア
-			gchart.DataBind();
+			MyChart.DataBind();
 			for (byte i=0; i<=3; i++) {
-				gchart.Series[i].Points.Clear();
+				MyChart.Series[i].Points.Clear();
 			}
 			
 			// 0点指定
-			gchart.Series[0].Points.AddXY(0, 0);
-			gchart = null;
+			MyChart.Series[0].Points.AddXY(0, 0);
 			
 			// 凡例表示
-			SetGrpahLegendText();
+			SetGraphLegendText();
 			
 			// 横軸最大値と最小値を設定
 			SetAxisXMaxmin(1, grSettingXNum);
@@ -195,22 +187,19 @@ namespace UnitLC
 		}
 		
 		// グラフに表示する凡例表示
-		public static void SetGrpahLegendText()
+		public static void SetGraphLegendText()
 		{
-			Chart chtmp = MyChart;
-			
 			// データをクリア
-			chtmp.DataBind();
+			MyChart.DataBind();
 			
 			for (byte i=0; i<=3; i++) {
 				if (mdlData.gMeasUnitData[i].msetting.measflg) {
-					chtmp.Series[i].LegendText = "ID" + (i).ToString();
+					MyChart.Series[i].LegendText = "ID" + (i).ToString();
 				}
 				else {
-					chtmp.Series[i].LegendText = " ";
+					MyChart.Series[i].LegendText = " ";
 				}
 			}
-			chtmp = null;
 		}
 
 		//******************** AxisX ********************
@@ -234,7 +223,6 @@ namespace UnitLC
 			ax.MajorTickMark.Enabled = false;
 			ax.LabelStyle.Enabled = false;
 			
-			ax = null;
 			MyChart.Invalidate();
 			
 		}
@@ -283,20 +271,16 @@ namespace UnitLC
 			ax.MajorGrid.LineColor = Color.LightGray;
 			
 			ax.LabelStyle.Enabled = true;
-			ax = null;
 			MyChart.Invalidate();
 		}
 		
 		// グラフ表示内容クリア
 		public static void ClearChartPoints()
 		{
-			Chart ctmp = MyChart;
-			
 			// データをクリア
-			for (byte i=0; i <= (ctmp.Series.Count - 1);  i++) {
-				ctmp.Series[i].Points.Clear();
+			for (byte i=0; i <= (MyChart.Series.Count - 1);  i++) {
+				MyChart.Series[i].Points.Clear();
 			}
-			ctmp = null;
 		}
 		
 		//******************** Graph image ********************
