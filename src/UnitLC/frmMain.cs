@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.MyServices;
 using Microsoft.VisualBasic;
 
 namespace UnitLC {

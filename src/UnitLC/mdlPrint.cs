@@ -1,7 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.Devices;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;

@@ -59,19 +59,3 @@ namespace Microsoft.VisualBasic
 		}
 	}
 }
-
-namespace Microsoft.VisualBasic.MyServices
-{
-	// frmMain の using が指す名前空間（メンバーは使われていない）
-	internal sealed class MyServicesNamespace
-	{
-	}
-}
-
-namespace Microsoft.VisualBasic.Devices
-{
-	// mdlPrint の using が指す名前空間（メンバーは使われていない）
-	internal sealed class DevicesNamespace
-	{
-	}
-}
