@@ -1373,7 +1373,7 @@ namespace UnitLC
 				if (this.mOptUintButton[unitNo].Checked)
 				{
 					this.mMeasUnitNo = (short)unitNo;
-					if (unitNo < this.gFixedUnitName.Count - 1)
+					if (unitNo < maxNo)
 					{
 						this.mMeasUnitName = this.mOptUintButton[unitNo].Text;
 						break;
@@ -1480,7 +1480,7 @@ namespace UnitLC
 				if (this.mOptUintButton[i].Checked)
 				{
 					this.mMeasUnitNo = i;
-					if (i == this.mOptUintButton.Length - 1)
+					if (i == maxNo)
 					{
 						this.txtUnitName.Enabled = true;
 					}
