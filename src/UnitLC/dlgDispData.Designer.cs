@@ -68,15 +68,14 @@ namespace UnitLC
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.RetrieveVirtualItemEventHandler value_default = new global::System.Windows.Forms.RetrieveVirtualItemEventHandler(this.lvwData_RetrieveVirtualItem);
 				if (_lvwData != null)
 				{
-					_lvwData.RetrieveVirtualItem -= value_default;
+					_lvwData.RetrieveVirtualItem -= this.lvwData_RetrieveVirtualItem;
 				}
 				_lvwData = value;
 				if (_lvwData != null)
 				{
-					_lvwData.RetrieveVirtualItem += value_default;
+					_lvwData.RetrieveVirtualItem += this.lvwData_RetrieveVirtualItem;
 				}
 			}
 		}

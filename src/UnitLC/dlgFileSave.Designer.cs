@@ -136,15 +136,14 @@ namespace UnitLC
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_default = new global::System.EventHandler(this.OK_Button_Click);
 				if (_OK_Button != null)
 				{
-					_OK_Button.Click -= value_default;
+					_OK_Button.Click -= this.OK_Button_Click;
 				}
 				_OK_Button = value;
 				if (_OK_Button != null)
 				{
-					_OK_Button.Click += value_default;
+					_OK_Button.Click += this.OK_Button_Click;
 				}
 			}
 		}
@@ -157,15 +156,14 @@ namespace UnitLC
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_default = new global::System.EventHandler(this.Cancel_Button_Click);
 				if (_Cancel_Button != null)
 				{
-					_Cancel_Button.Click -= value_default;
+					_Cancel_Button.Click -= this.Cancel_Button_Click;
 				}
 				_Cancel_Button = value;
 				if (_Cancel_Button != null)
 				{
-					_Cancel_Button.Click += value_default;
+					_Cancel_Button.Click += this.Cancel_Button_Click;
 				}
 			}
 		}

@@ -761,16 +761,15 @@ namespace UnitLC
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = new System.EventHandler(this.OK_Button_Click);
                 if (this._OK_Button != null)
                 {
-                    this._OK_Button.Click -= obj;
+                    this._OK_Button.Click -= this.OK_Button_Click;
                 }
 
                 this._OK_Button = value;
                 if (this._OK_Button != null)
                 {
-                    this._OK_Button.Click += obj;
+                    this._OK_Button.Click += this.OK_Button_Click;
                 }
             }
         }
@@ -783,16 +782,15 @@ namespace UnitLC
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = new System.EventHandler(this.Cancel_Button_Click);
                 if (this._Cancel_Button != null)
                 {
-                    this._Cancel_Button.Click -= obj;
+                    this._Cancel_Button.Click -= this.Cancel_Button_Click;
                 }
 
                 this._Cancel_Button = value;
                 if (this._Cancel_Button != null)
                 {
-                    this._Cancel_Button.Click += obj;
+                    this._Cancel_Button.Click += this.Cancel_Button_Click;
                 }
             }
         }
@@ -925,16 +923,15 @@ namespace UnitLC
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = new System.EventHandler(this.optTimer1_CheckedChanged);
                 if (this._optTimer1 != null)
                 {
-                    this._optTimer1.CheckedChanged -= obj;
+                    this._optTimer1.CheckedChanged -= this.optTimer1_CheckedChanged;
                 }
 
                 this._optTimer1 = value;
                 if (this._optTimer1 != null)
                 {
-                    this._optTimer1.CheckedChanged += obj;
+                    this._optTimer1.CheckedChanged += this.optTimer1_CheckedChanged;
                 }
             }
         }

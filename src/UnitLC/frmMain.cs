@@ -862,19 +862,16 @@ namespace UnitLC {
 			get { return _Chart1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MouseEventHandler var_Chart1_MouseUp = Chart1_MouseUp;
-				MouseEventHandler var_Chart1_MouseMove = Chart1_MouseMove;
-				MouseEventHandler var_Chart1_MouseDown = Chart1_MouseDown;
 				if (_Chart1 != null) {
-					_Chart1.MouseUp -= var_Chart1_MouseUp;
-					_Chart1.MouseMove -= var_Chart1_MouseMove;
-					_Chart1.MouseDown -= var_Chart1_MouseDown;
+					_Chart1.MouseUp -= Chart1_MouseUp;
+					_Chart1.MouseMove -= Chart1_MouseMove;
+					_Chart1.MouseDown -= Chart1_MouseDown;
 				}
 				_Chart1 = value;
 				if (_Chart1 != null) {
-					_Chart1.MouseUp += var_Chart1_MouseUp;
-					_Chart1.MouseMove += var_Chart1_MouseMove;
-					_Chart1.MouseDown += var_Chart1_MouseDown;
+					_Chart1.MouseUp += Chart1_MouseUp;
+					_Chart1.MouseMove += Chart1_MouseMove;
+					_Chart1.MouseDown += Chart1_MouseDown;
 				}
 			}
 		}
@@ -961,13 +958,12 @@ namespace UnitLC {
 			get { return _btnSetYMaxmin; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnSetYMaxmin_Click = btnSetYMaxmin_Click;
 				if (_btnSetYMaxmin != null) {
-					_btnSetYMaxmin.Click -= var_btnSetYMaxmin_Click;
+					_btnSetYMaxmin.Click -= btnSetYMaxmin_Click;
 				}
 				_btnSetYMaxmin = value;
 				if (_btnSetYMaxmin != null) {
-					_btnSetYMaxmin.Click += var_btnSetYMaxmin_Click;
+					_btnSetYMaxmin.Click += btnSetYMaxmin_Click;
 				}
 			}
 		}
@@ -1019,13 +1015,12 @@ namespace UnitLC {
 			get { return _btnMeasInfo; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnMeasInfo_Click = btnMeasInfo_Click;
 				if (_btnMeasInfo != null) {
-					_btnMeasInfo.Click -= var_btnMeasInfo_Click;
+					_btnMeasInfo.Click -= btnMeasInfo_Click;
 				}
 				_btnMeasInfo = value;
 				if (_btnMeasInfo != null) {
-					_btnMeasInfo.Click += var_btnMeasInfo_Click;
+					_btnMeasInfo.Click += btnMeasInfo_Click;
 				}
 			}
 		}
@@ -1035,13 +1030,12 @@ namespace UnitLC {
 			get { return _btnSetting; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnSetting_Click = btnSetting_Click;
 				if (_btnSetting != null) {
-					_btnSetting.Click -= var_btnSetting_Click;
+					_btnSetting.Click -= btnSetting_Click;
 				}
 				_btnSetting = value;
 				if (_btnSetting != null) {
-					_btnSetting.Click += var_btnSetting_Click;
+					_btnSetting.Click += btnSetting_Click;
 				}
 			}
 		}
@@ -1058,13 +1052,12 @@ namespace UnitLC {
 			get { return _cmbDispDatnum; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_cmbDispDatnum_SelectedIndexChanged = cmbDispDatnum_SelectedIndexChanged;
 				if (_cmbDispDatnum != null) {
-					_cmbDispDatnum.SelectedIndexChanged -= var_cmbDispDatnum_SelectedIndexChanged;
+					_cmbDispDatnum.SelectedIndexChanged -= cmbDispDatnum_SelectedIndexChanged;
 				}
 				_cmbDispDatnum = value;
 				if (_cmbDispDatnum != null) {
-					_cmbDispDatnum.SelectedIndexChanged += var_cmbDispDatnum_SelectedIndexChanged;
+					_cmbDispDatnum.SelectedIndexChanged += cmbDispDatnum_SelectedIndexChanged;
 				}
 			}
 		}
@@ -1074,13 +1067,12 @@ namespace UnitLC {
 			get { return _btnGrRight; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnGrRight_Click = btnGrRight_Click;
 				if (_btnGrRight != null) {
-					_btnGrRight.Click -= var_btnGrRight_Click;
+					_btnGrRight.Click -= btnGrRight_Click;
 				}
 				_btnGrRight = value;
 				if (_btnGrRight != null) {
-					_btnGrRight.Click += var_btnGrRight_Click;
+					_btnGrRight.Click += btnGrRight_Click;
 				}
 			}
 		}
@@ -1090,13 +1082,12 @@ namespace UnitLC {
 			get { return _btnGrLeft; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnGrLeft_Click = btnGrLeft_Click;
 				if (_btnGrLeft != null) {
-					_btnGrLeft.Click -= var_btnGrLeft_Click;
+					_btnGrLeft.Click -= btnGrLeft_Click;
 				}
 				_btnGrLeft = value;
 				if (_btnGrLeft != null) {
-					_btnGrLeft.Click += var_btnGrLeft_Click;
+					_btnGrLeft.Click += btnGrLeft_Click;
 				}
 			}
 		}
@@ -1134,13 +1125,12 @@ namespace UnitLC {
 			get { return _btnClose; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnClose_Click = btnClose_Click;
 				if (_btnClose != null) {
-					_btnClose.Click -= var_btnClose_Click;
+					_btnClose.Click -= btnClose_Click;
 				}
 				_btnClose = value;
 				if (_btnClose != null) {
-					_btnClose.Click += var_btnClose_Click;
+					_btnClose.Click += btnClose_Click;
 				}
 			}
 		}
@@ -1150,13 +1140,12 @@ namespace UnitLC {
 			get { return _btnPrint; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnPrint_Click = btnPrint_Click;
 				if (_btnPrint != null) {
-					_btnPrint.Click -= var_btnPrint_Click;
+					_btnPrint.Click -= btnPrint_Click;
 				}
 				_btnPrint = value;
 				if (_btnPrint != null) {
-					_btnPrint.Click += var_btnPrint_Click;
+					_btnPrint.Click += btnPrint_Click;
 				}
 			}
 		}
@@ -1166,13 +1155,12 @@ namespace UnitLC {
 			get { return _btnSave; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnSave_Click = btnSave_Click;
 				if (_btnSave != null) {
-					_btnSave.Click -= var_btnSave_Click;
+					_btnSave.Click -= btnSave_Click;
 				}
 				_btnSave = value;
 				if (_btnSave != null) {
-					_btnSave.Click += var_btnSave_Click;
+					_btnSave.Click += btnSave_Click;
 				}
 			}
 		}
@@ -1182,13 +1170,12 @@ namespace UnitLC {
 			get { return _btnRead; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnRead_Click = btnRead_Click;
 				if (_btnRead != null) {
-					_btnRead.Click -= var_btnRead_Click;
+					_btnRead.Click -= btnRead_Click;
 				}
 				_btnRead = value;
 				if (_btnRead != null) {
-					_btnRead.Click += var_btnRead_Click;
+					_btnRead.Click += btnRead_Click;
 				}
 			}
 		}
@@ -1198,13 +1185,12 @@ namespace UnitLC {
 			get { return _btnDisp; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnDisp_Click = btnDisp_Click;
 				if (_btnDisp != null) {
-					_btnDisp.Click -= var_btnDisp_Click;
+					_btnDisp.Click -= btnDisp_Click;
 				}
 				_btnDisp = value;
 				if (_btnDisp != null) {
-					_btnDisp.Click += var_btnDisp_Click;
+					_btnDisp.Click += btnDisp_Click;
 				}
 			}
 		}
@@ -1214,13 +1200,12 @@ namespace UnitLC {
 			get { return _Timer1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_Timer1_Tick = Timer1_Tick;
 				if (_Timer1 != null) {
-					_Timer1.Tick -= var_Timer1_Tick;
+					_Timer1.Tick -= Timer1_Tick;
 				}
 				_Timer1 = value;
 				if (_Timer1 != null) {
-					_Timer1.Tick += var_Timer1_Tick;
+					_Timer1.Tick += Timer1_Tick;
 				}
 			}
 		}
@@ -1230,13 +1215,12 @@ namespace UnitLC {
 			get { return _Timer2; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_Timer2_Tick = Timer2_Tick;
 				if (_Timer2 != null) {
-					_Timer2.Tick -= var_Timer2_Tick;
+					_Timer2.Tick -= Timer2_Tick;
 				}
 				_Timer2 = value;
 				if (_Timer2 != null) {
-					_Timer2.Tick += var_Timer2_Tick;
+					_Timer2.Tick += Timer2_Tick;
 				}
 			}
 		}
@@ -1253,16 +1237,14 @@ namespace UnitLC {
 			get { return _PrintDocument1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.Drawing.Printing.PrintPageEventHandler var_PrintDocument1_PrintPage = PrintDocument1_PrintPage;
-				System.Drawing.Printing.PrintEventHandler var_PrintDocument1_EndPrint = PrintDocument1_EndPrint;
 				if (_PrintDocument1 != null) {
-					_PrintDocument1.PrintPage -= var_PrintDocument1_PrintPage;
-					_PrintDocument1.EndPrint -= var_PrintDocument1_EndPrint;
+					_PrintDocument1.PrintPage -= PrintDocument1_PrintPage;
+					_PrintDocument1.EndPrint -= PrintDocument1_EndPrint;
 				}
 				_PrintDocument1 = value;
 				if (_PrintDocument1 != null) {
-					_PrintDocument1.PrintPage += var_PrintDocument1_PrintPage;
-					_PrintDocument1.EndPrint += var_PrintDocument1_EndPrint;
+					_PrintDocument1.PrintPage += PrintDocument1_PrintPage;
+					_PrintDocument1.EndPrint += PrintDocument1_EndPrint;
 				}
 			}
 		}
@@ -1335,13 +1317,12 @@ namespace UnitLC {
 			get { return _optDispmode2; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MouseEventHandler var_optDispmode2_MouseClick = optDispmode2_MouseClick;
 				if (_optDispmode2 != null) {
-					_optDispmode2.MouseClick -= var_optDispmode2_MouseClick;
+					_optDispmode2.MouseClick -= optDispmode2_MouseClick;
 				}
 				_optDispmode2 = value;
 				if (_optDispmode2 != null) {
-					_optDispmode2.MouseClick += var_optDispmode2_MouseClick;
+					_optDispmode2.MouseClick += optDispmode2_MouseClick;
 				}
 			}
 		}
@@ -1351,13 +1332,12 @@ namespace UnitLC {
 			get { return _optDispmode1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MouseEventHandler var_optDispmode1_MouseClick = optDispmode1_MouseClick;
 				if (_optDispmode1 != null) {
-					_optDispmode1.MouseClick -= var_optDispmode1_MouseClick;
+					_optDispmode1.MouseClick -= optDispmode1_MouseClick;
 				}
 				_optDispmode1 = value;
 				if (_optDispmode1 != null) {
-					_optDispmode1.MouseClick += var_optDispmode1_MouseClick;
+					_optDispmode1.MouseClick += optDispmode1_MouseClick;
 				}
 			}
 		}
@@ -1395,13 +1375,12 @@ namespace UnitLC {
 			get { return _btnMeasure; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnMeasure_Click = btnMeasure_Click;
 				if (_btnMeasure != null) {
-					_btnMeasure.Click -= var_btnMeasure_Click;
+					_btnMeasure.Click -= btnMeasure_Click;
 				}
 				_btnMeasure = value;
 				if (_btnMeasure != null) {
-					_btnMeasure.Click += var_btnMeasure_Click;
+					_btnMeasure.Click += btnMeasure_Click;
 				}
 			}
 		}
@@ -1425,13 +1404,12 @@ namespace UnitLC {
 			get { return _Timer3; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_Timer3_Tick = Timer3_Tick;
 				if (_Timer3 != null) {
-					_Timer3.Tick -= var_Timer3_Tick;
+					_Timer3.Tick -= Timer3_Tick;
 				}
 				_Timer3 = value;
 				if (_Timer3 != null) {
-					_Timer3.Tick += var_Timer3_Tick;
+					_Timer3.Tick += Timer3_Tick;
 				}
 			}
 		}
@@ -1441,13 +1419,12 @@ namespace UnitLC {
 			get { return _btnUnitSetting; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_btnUnitSetting_Click = btnUnitSetting_Click;
 				if (_btnUnitSetting != null) {
-					_btnUnitSetting.Click -= var_btnUnitSetting_Click;
+					_btnUnitSetting.Click -= btnUnitSetting_Click;
 				}
 				_btnUnitSetting = value;
 				if (_btnUnitSetting != null) {
-					_btnUnitSetting.Click += var_btnUnitSetting_Click;
+					_btnUnitSetting.Click += btnUnitSetting_Click;
 				}
 			}
 		}
@@ -1457,13 +1434,12 @@ namespace UnitLC {
 			get { return _Timer4; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler var_Timer4_Tick = Timer4_Tick;
 				if (_Timer4 != null) {
-					_Timer4.Tick -= var_Timer4_Tick;
+					_Timer4.Tick -= Timer4_Tick;
 				}
 				_Timer4 = value;
 				if (_Timer4 != null) {
-					_Timer4.Tick += var_Timer4_Tick;
+					_Timer4.Tick += Timer4_Tick;
 				}
 			}
 		}
