@@ -597,9 +597,9 @@ namespace UnitLC
                 if (gMeasUnitData[i].msetting.measflg)
                 {
                     Err = TUSBS01LC.Tusbs01lc_Get_Datas(i, Data, OverFlg, ref num);
-                    if (Err == 0 && num > maxnum) maxnum = num;
                     if ((Err == 0) & num > 0)
                     {
+                        if (num > maxnum) maxnum = num;
                         for (byte j = 0; j <= num - 1; j++)
                         {
                             if (gMeasMainData.measUnitName != "μひずみ")
